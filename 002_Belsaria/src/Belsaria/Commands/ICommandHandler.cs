@@ -1,0 +1,11 @@
+namespace Belsaria.Commands
+{
+    /// <summary>
+    /// Typed handler; the non-generic base lets ICommandHandlerRegistry take any handler.
+    /// </summary>
+    public interface ICommandHandler<TCommand> : ICommandHandler
+        where TCommand : ICommand
+    {
+        CommandResultData Handle(TCommand command);
+    }
+}

@@ -1,0 +1,10 @@
+namespace FENVENIA.Security
+{
+    public interface ICurrentApplicationUserService
+    {
+        /// <summary>
+        /// The current user as a combined principal and person.
+        /// </summary>
+        IApplicationUser User { get; }
+    }
+}

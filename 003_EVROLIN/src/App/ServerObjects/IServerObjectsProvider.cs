@@ -1,0 +1,10 @@
+namespace EVROLIN.App.ServerObjects
+{
+    /// <summary>
+    /// Creates server connections.
+    /// </summary>
+    public interface IServerObjectsProvider
+    {
+        IServerConnection CreateServerConnection();
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace EVROLIN.App.Unity
+{
+	/// <summary>
+	/// Класс-помощник - освобождает объекты, созданные в рамках текущего потока
+	/// </summary>
+	public class SoleThreadScope : IDisposable
+	{
+		/// <summary>
+		/// Disposes the values in the current call context but leaves them in the dictionary.
+		/// </summary>
+		public void Dispose()
+		{
+			ManualControlledLifetimeItemsDisposer.DisposeValues(new DisposablePerThreadLifetimeItemsProvider());
+		}
+	}
+}

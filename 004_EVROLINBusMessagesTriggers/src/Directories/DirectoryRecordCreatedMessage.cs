@@ -1,0 +1,14 @@
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+
+namespace EVROLIN.Bus.Messages.Triggers.Directories
+{
+	/// <summary>
+	/// Создание записи справочника.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.DirectoryRecordCreatedMessageDescription))]
+	public class DirectoryRecordCreatedMessage : DirectoryRecordMessageBase
+	{
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+using EVROLIN.Bus.Messages.Triggers.Resources;
+
+namespace EVROLIN.Bus.Messages.Triggers.Fields.Directories
+{
+    /// <summary>
+    /// Сообщение об изменении реквизита справочника
+    /// </summary>
+    [TriggerMessage(typeof(Resources.SL_Triggers), "DirectoryDirectoryFieldChangedMessageDescription")]
+    public class DirectoryDirectoryFieldChangedMessage : DirectoryFieldMessageBase, IFieldChanged<List<Guid>>
+    {
+        /// <summary>
+        /// Новое значение выбора
+        /// </summary>
+        public List<Guid> NewValue { get; set; }
+
+        /// <summary>
+        /// Старое значение выбора
+        /// </summary>
+        public List<Guid> OldValue { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+using System;
+using System.Collections.Generic;
+
+namespace EVROLIN.Bus.Messages.Triggers.Fields.Negotiations
+{
+    /// <summary>
+    /// The key must match an SL_Triggers entry or the description is lost.
+    /// </summary>
+    [TriggerMessage(typeof(Resources.SL_Triggers), "NegotiationDirectoryFieldChangedMessageDescription")]
+    public class NegotiationDirectoryFieldChangedMessage : NegotiationRequisiteMessageBase, IFieldChanged<List<Guid>>
+    {
+        /// <summary>
+        /// Directory entry ids; a field can hold several, and the list may be null or empty.
+        /// </summary>
+        public List<Guid> NewValue { get; set; }
+        public List<Guid> OldValue { get; set; }
+    }
+}

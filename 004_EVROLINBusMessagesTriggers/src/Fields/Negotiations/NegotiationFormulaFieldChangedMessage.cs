@@ -1,0 +1,17 @@
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+
+namespace EVROLIN.Bus.Messages.Triggers.Fields.Negotiations
+{
+    /// <summary>
+    /// The key must exist in SL_Triggers.
+    /// </summary>
+    [TriggerMessage(typeof(Resources.SL_Triggers), "NegotiationFormulaFieldChangedMessageDescription")]
+    public class NegotiationFormulaFieldChangedMessage : NegotiationRequisiteMessageBase, IFieldChanged<string>
+    {
+        /// <summary>
+        /// Formula result as text; null when empty.
+        /// </summary>
+        public string NewValue { get; set; }
+        public string OldValue { get; set; }
+    }
+}

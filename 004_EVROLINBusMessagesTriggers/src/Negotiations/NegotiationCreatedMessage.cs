@@ -1,0 +1,14 @@
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+
+namespace EVROLIN.Bus.Messages.Triggers.Negotiations
+{
+	/// <summary>
+	/// Создание согласования.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.NegotiationCreatedMessageDescription))]
+	public class NegotiationCreatedMessage : NegotiationMessageBase
+	{
+	}
+}

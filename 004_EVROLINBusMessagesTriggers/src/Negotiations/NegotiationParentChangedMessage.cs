@@ -1,0 +1,25 @@
+using System;
+
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+
+namespace EVROLIN.Bus.Messages.Triggers.Negotiations
+{
+	/// <summary>
+	/// Изменение карточки-источника.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.NegotiationParentChangedMessageDescription))]
+	public class NegotiationParentChangedMessage : NegotiationUpdatedMessage
+	{
+		/// <summary>
+		/// Id старой карточки-источника.
+		/// </summary>
+		public Guid? OldNegotiationParentId { get; set; }
+
+		/// <summary>
+		/// Id новой карточки-источника
+		/// </summary>
+		public Guid? NewNegotiationParentId { get; set; }
+	}
+}

@@ -1,0 +1,15 @@
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+
+namespace EVROLIN.Bus.Messages.Triggers.Negotiations
+{
+	/// <summary>
+	/// Создание согласования по маршруту.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.NegotiationRouteCreatedMessageDescription))]
+	public class NegotiationRouteCreatedMessage : NegotiationRouteMessageBase
+	{
+		
+	}
+}

@@ -1,0 +1,21 @@
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+using System;
+
+namespace EVROLIN.Bus.Messages.Triggers.Persons
+{
+	/// <summary>
+	/// The description text comes from the resource key named here.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.PersonAddedToGroupMessageDescription))]
+	public class PersonAddedToGroupMessage
+	{
+		/// <summary>
+		/// Whether the membership applies to the person is not shown; only the ids and the group
+		/// name are carried.
+		/// </summary>
+		public Guid PersonId { get; set; }
+		public Guid GroupId { get; set; }
+		public string GroupName { get; set; }
+	}
+}

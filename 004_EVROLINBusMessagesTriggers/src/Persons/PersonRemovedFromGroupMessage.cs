@@ -1,0 +1,20 @@
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+using System;
+
+namespace EVROLIN.Bus.Messages.Triggers.Persons
+{
+	/// <summary>
+	/// The description text comes from the resource key named here.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.PersonRemovedFromGroupMessageDescription))]
+	public class PersonRemovedFromGroupMessage
+	{
+		/// <summary>
+		/// Carries the same three fields as the added-to-group message.
+		/// </summary>
+		public Guid PersonId { get; set; }
+		public Guid GroupId { get; set; }
+		public string GroupName { get; set; }
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+
+namespace EVROLIN.Bus.Messages.Triggers.Projects
+{
+	/// <summary>
+	/// Изменение даты фактического окончания по проекту.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.ProjectActualEndDateChangedMessageDescription))]
+	public class ProjectActualEndDateChangedMessage : ProjectFieldMessageBase
+	{
+		/// <summary>
+		/// Новое значение даты фактического окончания.
+		/// </summary>
+		public DateTime? NewActualEndDate { get; set; }
+
+		/// <summary>
+		/// Старое значение даты фактического окончания.
+		/// </summary>
+		public DateTime? OldActualEndDate { get; set; }
+	}
+}

@@ -1,0 +1,15 @@
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+using System;
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources;
+
+namespace EVROLIN.Bus.Messages.Triggers.Projects
+{
+	/// <summary>
+	/// Sent when a delegated owner is first set. The id may be null.
+	/// </summary>
+	[TriggerMessage(typeof(Resources.SL_Triggers), nameof(Resources.SL_Triggers.ProjectDelegatedOwnerCreatedMessageDescription))]
+	public class ProjectDelegatedOwnerCreatedMessage : ProjectFieldMessageBase
+	{
+		public Guid? NewOwnerId { get; set; }
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+
+namespace EVROLIN.Bus.Messages.Triggers.Projects
+{
+	/// <summary>
+	/// Изменение ответственного за проект по проекту.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.ProjectOwnerChangedMessageDescription))]
+	public class ProjectOwnerChangedMessage : ProjectFieldMessageBase
+	{
+		/// <summary>
+		/// Новое значение ответственного за проект.
+		/// </summary>
+		public Guid NewOwnerId { get; set; }
+
+		/// <summary>
+		/// Старое значение ответственного за проект.
+		/// </summary>
+		public Guid OldOwnerId { get; set; }
+	}
+}

@@ -1,0 +1,23 @@
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+
+namespace EVROLIN.Bus.Messages.Triggers.Projects
+{
+	/// <summary>
+	/// Изменение процента завершения по проекту.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.ProjectPercentCompleteChangedMessageDescription))]
+	public class ProjectPercentCompleteChangedMessage : ProjectFieldMessageBase
+	{
+		/// <summary>
+		/// Новое значение процента завершения.
+		/// </summary>
+		public int? NewPercentComplete { get; set; }
+
+		/// <summary>
+		/// Старое значение процента завершения.
+		/// </summary>
+		public int? OldPercentComplete { get; set; }
+	}
+}

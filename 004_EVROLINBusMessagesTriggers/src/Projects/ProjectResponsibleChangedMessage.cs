@@ -1,0 +1,25 @@
+using System;
+
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+
+namespace EVROLIN.Bus.Messages.Triggers.Projects
+{
+	/// <summary>
+	/// Изменение ответственного за управление проектом по проекту.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.ProjectResponsibleChangedMessageDescription))]
+	public class ProjectResponsibleChangedMessage : ProjectFieldMessageBase
+	{
+		/// <summary>
+		/// Новое значение ответственного за управление проектом.
+		/// </summary>
+		public Guid NewResponsibleId { get; set; }
+
+		/// <summary>
+		/// Старое значение ответственного за управление проектом.
+		/// </summary>
+		public Guid OldResponsibleId { get; set; }
+	}
+}

@@ -1,0 +1,25 @@
+using System;
+
+using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
+
+using EVROLIN.Bus.Messages.Triggers.Attributes;
+
+namespace EVROLIN.Bus.Messages.Triggers.Projects
+{
+	/// <summary>
+	/// Изменение системной даты окончания по проекту.
+	/// </summary>
+	[TriggerMessage(typeof(Resources), nameof(Resources.ProjectSystemEndDateChangedMessageDescription))]
+	public class ProjectSystemEndDateChangedMessage : ProjectFieldMessageBase
+	{
+		/// <summary>
+		/// Новое значение системной даты окончания.
+		/// </summary>
+		public DateTime? NewSystemEndDate { get; set; }
+
+		/// <summary>
+		/// Старое значение системной даты окончания.
+		/// </summary>
+		public DateTime? OldSystemEndDate { get; set; }
+	}
+}

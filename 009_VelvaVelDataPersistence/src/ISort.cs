@@ -1,0 +1,11 @@
+namespace VelvaVel.Data.Persistence
+{
+    public interface ISort
+    {
+        IQuery Query { get; }
+
+        string Field { get; }
+
+        bool Ascending { get; }
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using System.Data;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace VelvaVel.Data.Persistence.Versioned
+{
+    [Serializable]
+    public class SnapshotDataRowMemento
+    {
+        public object Key { get; set; }
+        public object[] Values { get; set; }
+    }
+    /// <summary>
+    /// Represents a snapshot of data contained in an instance of the <see cref="VersionedDataTable"/> 
+    ///  class at some point in time.
+    /// </summary>
+    [Serializable]
+    public class SnapshotDataTableMemento
+    {
+        public SnapshotDataRowMemento[] Rows { get; set; }
+    }
+
+    [Serializable]
+    public class VersionedDataTableMemento
+    {
+        public SnapshotDataTableMemento Snapshot { get; set; }
+        public VersionedDataRowMemento[] Rows { get; set; }
+    }
+
+    [Serializable]
+    public class VersionedDataRowMemento
+    {
+        public object Key { get; set; }
+        public bool IsChanged { get; set; }
+        public bool IsNew { get; set; }
+        public bool IsDeleted { get; set; }
+        public DateTime? Timestamp { get; set; }
+        public object[] Values { get; set; }
+    }
+
+    /// <summary>
+    /// Columns of a versioned table: the first oldColumnsIndex columns copy the snapshot's columns,
+    /// and any column after them is new.
+    /// </summary>
+    public class VersionedDataColumnCollection : Customizable.CustomizableDataColumnCollection
+    {
+        readonly Persistence.Customizable.CustomizableDataTable snapshot;
+        short oldColumnsIndex = 0;
+        public VersionedDataColumnCollection(Persistence.Customizable.CustomizableDataTable snapshot)
+            : base(
+                ((IEnumerable)snapshot.Columns).Cast<Customizable.CustomizableDataColumn>(),
+                snapshot.CustomizableColumns.KeyColumnIndex)
+        {
+            this.snapshot = snapshot;
+            // The count of snapshot columns at creation time; numbering of new columns starts from
+            // this value.
+            oldColumnsIndex = (short)((IEnumerable<IDataColumn>)snapshot.Columns).Count();
+            lastColumnIndex = oldColumnsIndex;
+        }
+
+        public bool IsNewColumn(int columnIndex)
+        {
+            // Uses a strict greater-than, so the column at index oldColumnsIndex itself is not
+            // counted as new.
+            return columnIndex > oldColumnsIndex;
+        }
+
+        /// <summary>
+        /// Adds the columns created since construction to the snapshot. oldColumnsIndex is not
+        /// advanced here, so calling this twice adds the same columns twice.
+        /// </summary>
+        public void CommitChanges()
+        {
+            for (int i = oldColumnsIndex; i < ((IEnumerable<IDataColumn>)this).Count(); i++)
+            {
+                Customizable.CustomizableDataColumn col = (Customizable.CustomizableDataColumn)this[i];
+                snapshot.Columns.Add(col.ColumnName, col.DataType);
+            }
+        }
+    }
+}
