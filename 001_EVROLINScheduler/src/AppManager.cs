@@ -23,7 +23,7 @@ namespace EVROLIN.Scheduler
 
         public static string SchedulerExecute(string appLink)
         {
-            using (var srv = new WebServices.Scheduler())
+            using (var srv = new SL.WebServices.Scheduler())
             {
                 srv.Url = appLink + schedulerServiceLink;
                 srv.CookieContainer = new CookieContainer();

@@ -1,7 +1,7 @@
 using System;
 using Microsoft.Practices.Unity;
 using Microsoft.Practices.Web.Modularity;
-using EVROLIN.App.Config;
+using Config;
 
 namespace EVROLIN.App.Memory
 {
