@@ -1,0 +1,295 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Threading.Tasks;
+using System.Web;
+using EVROLIN.App;
+using EVROLIN.App.Context;
+using EVROLIN.App.Log;
+using EVROLIN.App.Unity;
+using EVROLIN.Utils;
+using EVROLIN.Web;
+using Microsoft.Practices.ObjectBuilder2;
+using Microsoft.Practices.Unity;
+using Microsoft.Practices.Web.Modularity;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    public interface IItem
+    {
+    }
+
+    public class Item : IItem, IDisposable
+    {
+        public Item(IUnityContainer owner)
+        {
+            Owner = owner;
+        }
+
+        public IUnityContainer Owner { get; private set; }
+
+        [Dependency]
+        public IUnityContainer Container { get; set; }
+
+        public bool Disposed { get; private set; }
+
+        public void Dispose() => Disposed = true;
+    }
+
+    /// <summary>A factory method as the web application writes them.</summary>
+    public class ItemFactoryMethod : FactoryMethod<IItem, Item>
+    {
+        public IItem Create() => InvokeResolve(container => new Item(null));
+    }
+
+    /// <summary>The web application's bootstrapper, its assemblies and one of its modules.</summary>
+    public class Bootstrapper : BaseApplicationBootstraper
+    {
+        public Bootstrapper() : base(new WebAssemblies())
+        {
+        }
+
+        public ServiceContext Configured { get; private set; }
+
+        protected override void ConfigureContext(ServiceContext context) => Configured = context;
+    }
+
+    public class WebAssemblies : IAssembliesProvider
+    {
+        public IEnumerable<Assembly> GetAssemblies() => new[] { typeof(ServiceContext).Assembly, typeof(WebAssemblies).Assembly };
+    }
+
+    public class ItemModule : ApplicationModule
+    {
+        public static IItem Initialized;
+
+        public ItemModule(IUnityContainer container) : base(container)
+        {
+        }
+
+        public override void ProfferServices() => CommonContainer.RegisterType<IItem, Item>("module");
+
+        public override void Initialize() => Initialized = SoleThreadContainer.Resolve<IItem>("module");
+    }
+
+    /// <summary>
+    /// 003's application core over the Unity stand-in: the ambient ServiceContext, factory methods,
+    /// lifetime managers, the Web API resolver, the bootstrapper and the request id.
+    /// </summary>
+    public class AppCoreTests : IDisposable
+    {
+        static HttpContext NewRequest() => new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
+
+        public void Dispose()
+        {
+            HttpContext.Current = null;
+            ServiceContext.Clear();
+            CallContext.FreeNamedDataSlot(DisposablePerThreadLifetimeItemsProvider.ItemsKey);
+        }
+
+        [Fact]
+        public void ServiceContextIsAmbientPerRequestOrCallAndCopiesOntoNamedChildContainers()
+        {
+            var unity = new Bootstrapper().Unity;
+            var app = new ServiceContext(null, unity);
+            using (app.Set())
+            {
+                var copy = app.Copy();
+                using (copy.Set())
+                    Assert.Same(copy, ServiceContext.Current);
+                Assert.Same(app, ServiceContext.Current);
+                Assert.Same(app, copy.App);
+                Assert.Same(unity, copy.Unity.Parent);
+                Assert.Same(unity.Resolve<IUnityContainer>("SoleThread"), app.CreateSoleThreadContext().Unity.Parent);
+                Assert.Same(unity.Resolve<IUnityContainer>("Bus"), app.CreateBusContext().Unity.Parent);
+                app.SetDataItem("item", 1);
+                Assert.Equal(1, CallContext.GetData("item"));
+
+                HttpContext.Current = NewRequest();
+                Assert.False(ServiceContext.Exists);
+                using (copy.Set())
+                {
+                    Assert.Same(copy, HttpContext.Current.Items["ServiceContext"]);
+                    copy.SetDataItem("item", 2);
+                    Assert.Equal(2, HttpContext.Current.Items["item"]);
+                }
+                Assert.False(ServiceContext.Exists);
+
+                HttpContext.Current = null;
+                Assert.Same(app, ServiceContext.Current);
+                Assert.Equal(1, app.GetDataItem("item"));
+                app.RemoveDataItem("item");
+                Assert.False(app.ContainsDataItem("item"));
+            }
+            Assert.Null(ServiceContext.Current);
+        }
+
+        [Fact]
+        public void FactoryMethodCreatesTheObjectWhileMappingLifetimeAndDependenciesApply()
+        {
+            var unity = new Bootstrapper().Unity;
+            unity.RegisterType<IItem, Item>(new ContainerControlledLifetimeManager());
+            var factoryMethod = unity.Resolve<ItemFactoryMethod>();
+
+            var item = (Item)factoryMethod.Create();
+            Assert.Null(item.Owner);
+            Assert.Same(unity, item.Container);
+            Assert.Same(item, factoryMethod.Create());
+            Assert.Same(item, unity.Resolve<IItem>());
+        }
+
+        [Fact]
+        public void LifetimeManagersKeepOnePerRequestCallAndServiceContext()
+        {
+            var unity = new UnityContainer();
+            unity.RegisterType<IItem, Item>(new PerRequestLifetimeManager(new NamedTypeBuildKey<Item>()));
+            HttpContext.Current = NewRequest();
+            var perRequest = unity.Resolve<IItem>();
+            Assert.Same(perRequest, unity.Resolve<IItem>());
+            ManualControlledLifetimeItemsDisposer.DisposeValues(new PerRequestLifetimeManagerItemsProvider());
+            Assert.True(((Item)perRequest).Disposed);
+            HttpContext.Current = NewRequest();
+            Assert.NotSame(perRequest, unity.Resolve<IItem>());
+            HttpContext.Current = null;
+            Assert.NotSame(unity.Resolve<IItem>(), unity.Resolve<IItem>());
+
+            unity.RegisterType<Item>("call", new DisposablePerThreadLifetimeManager(new NamedTypeBuildKey<Item>()));
+            Item perCall;
+            using (new SoleThreadScope())
+            {
+                perCall = unity.Resolve<Item>("call");
+                Assert.Same(perCall, unity.Resolve<Item>("call"));
+                Assert.NotSame(perCall, Task.Run(() => unity.Resolve<Item>("call")).Result);
+            }
+            Assert.True(perCall.Disposed);
+
+            unity.RegisterType<Item>("context", new ServiceContextLifetimeManager("item"));
+            using (new ServiceContext(null, unity).Set())
+            {
+                var perContext = unity.Resolve<Item>("context");
+                Assert.Same(perContext, ServiceContext.Current.GetDataItem("item"));
+                Assert.Same(perContext, unity.Resolve<Item>("context"));
+                ServiceContext.Current.RemoveDataItem("item");
+            }
+        }
+
+        [Fact]
+        public void RootControllersShareOneInstancePerRootAndRequestContainersAreDisposed()
+        {
+            var unity = new UnityContainer();
+            unity.AddNewExtension<RootControllerExtension>();
+            unity.RegisterType<IItem, Item>(new RootControllerLifetimeManager());
+            Assert.NotSame(unity.Resolve<IItem>(), unity.Resolve<IItem>());
+
+            unity.Configure<IRootControllerConfig>().MarkAsRoot();
+            var controllers = unity.CreateChildContainer();
+            var item = unity.Resolve<IItem>();
+            Assert.Same(item, controllers.Resolve<IItem>());
+            controllers.Configure<IRootControllerConfig>().MarkAsRoot();
+            Assert.NotSame(item, controllers.Resolve<IItem>());
+            Assert.Same(item, unity.Resolve<IItem>());
+
+            var plain = new UnityContainer();
+            plain.AddNewExtension<RootControllerExtension>();
+            plain.RegisterType<IItem, Item>(new RootControllerLifetimeManager());
+            HttpContext.Current = NewRequest();
+            Assert.Same(plain.Resolve<IItem>(), plain.Resolve<IItem>());
+
+            var owned = new Item(null);
+            controllers.RegisterInstance(owned);
+            HttpContextContainers.RegisterContainer(controllers);
+            HttpContextContainers.DisposeContextContainers();
+            Assert.True(owned.Disposed);
+        }
+
+        [Fact]
+        public void UnityResolverServesWebApiAndScopesChildContainers()
+        {
+            var unity = new UnityContainer();
+            unity.RegisterType<IItem, Item>("first");
+            unity.RegisterType<IItem, Item>("second");
+            var resolver = new UnityResolver(unity);
+
+            Assert.Same(unity, ((Item)resolver.GetService(typeof(Item))).Owner);
+            Assert.Null(resolver.GetService(typeof(IItem)));
+            Assert.Equal(2, resolver.GetServices(typeof(IItem)).OfType<Item>().Count());
+            var owned = new Item(null);
+            using (var scope = resolver.BeginScope())
+            {
+                var scoped = (Item)scope.GetService(typeof(Item));
+                Assert.Same(unity, scoped.Owner.Parent);
+                scoped.Owner.RegisterInstance(owned);
+            }
+            Assert.True(owned.Disposed);
+        }
+
+        [Fact]
+        public void BootstrapperAppliesBothUnitySectionsSetsTheRootContextAndStartsModules()
+        {
+            var data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "AppCore");
+            var domain = AppDomain.CreateDomain("web", null, new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = Path.Combine(data, "app.config")
+            });
+            try
+            {
+                domain.SetData("data", data);
+                domain.DoCallBack(RunBootstrapper);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        static void RunBootstrapper()
+        {
+            try
+            {
+                ConfigUtils.SLPath = (string)AppDomain.CurrentDomain.GetData("data");
+                var bootstrapper = new Bootstrapper();
+                bootstrapper.Run();
+                var unity = bootstrapper.Unity;
+
+                Assert.Same(bootstrapper.Configured, ServiceContext.Current);
+                Assert.Same(unity, ServiceContext.Current.Unity);
+                Assert.Same(unity.Resolve<IRequestIdService>(), unity.Resolve<IRequestIdService>());
+                Assert.Same(unity.Resolve<IServiceContextFactory>(), unity.Resolve<IServiceContextFactory>());
+                Assert.Same(unity.Resolve<IUnityContainer>("SoleThread"), ((Item)ItemModule.Initialized).Owner);
+            }
+            catch (Exception e)
+            {
+                throw new Exception(e.ToString());
+            }
+            finally
+            {
+                ServiceContext.Clear();
+            }
+        }
+
+        [Fact]
+        public void RequestIdIsKeptPerRequestElseTheContextsCorrelationId()
+        {
+            var service = new RequestIdService();
+            var unity = new UnityContainer();
+            using (new ServiceContext(null, unity).Set())
+            {
+                Assert.Null(service.GetRequestId());
+                var correlationId = Guid.NewGuid();
+                unity.RegisterInstance<Guid?>("correlationId", correlationId);
+                Assert.Equal(correlationId, service.GetRequestId());
+            }
+
+            HttpContext.Current = NewRequest();
+            var requestId = service.SetRequestId();
+            Assert.NotNull(requestId);
+            Assert.Null(service.SetRequestId());
+            Assert.Equal(requestId, service.GetRequestId());
+        }
+    }
+}
