@@ -34,22 +34,23 @@ namespace EVROLIN.Utils
             return dic;
         }
         
-        public static void AddRange<T>(this HashSet<T> hashSet, IEnumerable<T> values)
+        public static HashSet<T> AddRange<T>(this HashSet<T> hashSet, IEnumerable<T> values)
         {
             // Null values leave the set unchanged.
             if (values == null)
-                return;
+                return hashSet;
 
             if (hashSet == null)
             {
                 hashSet = values.ToHashSet();
-                return;
+                return hashSet;
             }
 
             foreach (var v in values)
             {
                 hashSet.Add(v);
             }
+            return hashSet;
         }
 
         /// <summary>
