@@ -1,4 +1,4 @@
-namespace Resources {
+namespace EVROLIN.Bus.Messages.Triggers.Resources {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>

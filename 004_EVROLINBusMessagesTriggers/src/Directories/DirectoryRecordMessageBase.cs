@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 
-using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 
 using EVROLIN.Bus.Messages.Triggers.Attributes;
 using EVROLIN.Bus.Messages.Triggers.Fields;
 
 namespace EVROLIN.Bus.Messages.Triggers.Directories
 {
+	using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 	/// <summary>
 	/// Базовый класс записи в справочнике.
 	/// </summary>

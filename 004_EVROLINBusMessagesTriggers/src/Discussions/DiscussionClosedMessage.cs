@@ -1,9 +1,9 @@
-using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 
 using EVROLIN.Bus.Messages.Triggers.Attributes;
 
 namespace EVROLIN.Bus.Messages.Triggers.Discussions
 {
+	using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 	/// <summary>
 	/// Закрытие обсуждения.
 	/// </summary>

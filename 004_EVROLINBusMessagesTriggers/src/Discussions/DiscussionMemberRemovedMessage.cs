@@ -1,4 +1,3 @@
-using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 
 using EVROLIN.Bus.Messages.Triggers.Attributes;
 
@@ -6,6 +5,7 @@ using System;
 
 namespace EVROLIN.Bus.Messages.Triggers.Discussions
 {
+	using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 	/// <summary>
 	/// Удаление исполнителя из обсуждения.
 	/// </summary>

@@ -1,11 +1,11 @@
 using System;
 
-using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 
 using EVROLIN.Bus.Messages.Triggers.Attributes;
 
 namespace EVROLIN.Bus.Messages.Triggers.Discussions
 {
+	using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 	/// <summary>
 	/// Изменение карточки-источника.
 	/// </summary>

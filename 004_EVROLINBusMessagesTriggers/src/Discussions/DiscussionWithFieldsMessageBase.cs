@@ -1,12 +1,12 @@
 using System.Collections.Generic;
 
-using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 
 using EVROLIN.Bus.Messages.Triggers.Attributes;
 using EVROLIN.Bus.Messages.Triggers.Fields;
 
 namespace EVROLIN.Bus.Messages.Triggers.Discussions
 {
+	using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 	/// <summary>
 	/// Базовый класс для сообщений по обсуждению с полями.
 	/// </summary>

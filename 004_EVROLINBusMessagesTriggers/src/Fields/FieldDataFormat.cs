@@ -1,8 +1,8 @@
 using EVROLIN.Bus.Messages.Triggers.Attributes;
-using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 
 namespace EVROLIN.Bus.Messages.Triggers.Fields
 {
+	using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 	/// <summary>
 	/// Формат данных поля.
 	/// </summary>

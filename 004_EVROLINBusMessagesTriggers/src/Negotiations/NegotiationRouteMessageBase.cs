@@ -1,11 +1,11 @@
 using System;
 
-using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 
 using EVROLIN.Bus.Messages.Triggers.Attributes;
 
 namespace EVROLIN.Bus.Messages.Triggers.Negotiations
 {
+	using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 	/// <summary>
 	/// Базовый класс для сообщений по согласованию по маршруту.
 	/// </summary>

@@ -1,9 +1,9 @@
 using EVROLIN.Bus.Messages.Triggers.Attributes;
-using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 using System;
 
 namespace EVROLIN.Bus.Messages.Triggers.Persons
 {
+	using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 	/// <summary>
 	/// The description text comes from the resource key named here.
 	/// </summary>

@@ -1,11 +1,11 @@
 using System;
 
-using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 
 using EVROLIN.Bus.Messages.Triggers.Attributes;
 
 namespace EVROLIN.Bus.Messages.Triggers.Projects
 {
+	using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 	/// <summary>
 	/// Изменение даты фактического начала по проекту.
 	/// </summary>

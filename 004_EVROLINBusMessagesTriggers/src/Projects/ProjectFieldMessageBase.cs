@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EVROLIN.Bus.Messages.Triggers.Attributes;
-using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 
 namespace EVROLIN.Bus.Messages.Triggers.Projects
 {
+	using Resources = EVROLIN.Bus.Messages.Triggers.Resources.SL_Triggers;
 	/// <summary>
 	/// Базовый класс для поля проекта.
 	/// </summary>
