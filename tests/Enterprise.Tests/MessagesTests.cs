@@ -34,7 +34,7 @@ namespace Enterprise.Tests
                             TriggerMessageAttribute message => message.Description,
                             _ => null
                         };
-                        Assert.NotEqual("", text);
+                        Assert.False(string.IsNullOrEmpty(text), data.ConstructorArguments[1].Value + " is empty");
                         Assert.Equal(SL_Triggers.ResourceManager.GetString((string)data.ConstructorArguments[1].Value), text);
                         walked++;
                     }
