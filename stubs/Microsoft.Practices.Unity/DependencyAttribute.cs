@@ -7,11 +7,5 @@ namespace Microsoft.Practices.Unity
     [AttributeUsage(AttributeTargets.Property)]
     public sealed class DependencyAttribute : Attribute
     {
-        public DependencyAttribute(string name = null)
-        {
-            Name = name;
-        }
-
-        public string Name { get; private set; }
     }
 }

@@ -10,11 +10,6 @@ namespace Microsoft.Practices.Unity
     {
         protected ExtensionContext Context { get; private set; }
 
-        public IUnityContainer Container
-        {
-            get { return Context.Container; }
-        }
-
         public void InitializeExtension(ExtensionContext context)
         {
             Context = context;

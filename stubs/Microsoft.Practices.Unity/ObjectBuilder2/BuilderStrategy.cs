@@ -10,8 +10,6 @@ namespace Microsoft.Practices.ObjectBuilder2
     {
         void PreBuildUp(IBuilderContext context);
         void PostBuildUp(IBuilderContext context);
-        void PreTearDown(IBuilderContext context);
-        void PostTearDown(IBuilderContext context);
     }
 
     public abstract class BuilderStrategy : IBuilderStrategy
@@ -21,14 +19,6 @@ namespace Microsoft.Practices.ObjectBuilder2
         }
 
         public virtual void PostBuildUp(IBuilderContext context)
-        {
-        }
-
-        public virtual void PreTearDown(IBuilderContext context)
-        {
-        }
-
-        public virtual void PostTearDown(IBuilderContext context)
         {
         }
     }

@@ -26,11 +26,6 @@ namespace Microsoft.Practices.ObjectBuilder2
         {
             return (Type == null ? 0 : Type.GetHashCode()) * 37 + (Name == null ? 0 : Name.GetHashCode());
         }
-
-        public override string ToString()
-        {
-            return string.Format("Build Key[{0}, {1}]", Type, Name ?? "null");
-        }
     }
 
     public class NamedTypeBuildKey<T> : NamedTypeBuildKey

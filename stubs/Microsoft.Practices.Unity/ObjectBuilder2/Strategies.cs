@@ -3,7 +3,6 @@
 using System;
 using System.Linq;
 using System.Linq.Expressions;
-using System.Reflection;
 using Microsoft.Practices.Unity;
 
 namespace Microsoft.Practices.ObjectBuilder2
@@ -85,14 +84,14 @@ namespace Microsoft.Practices.ObjectBuilder2
                 ? (Expression)Expression.Throw(Expression.Constant(new InvalidOperationException(string.Format(
                     "The type {0} cannot be constructed. Are you missing a type mapping?", type))))
                 : Expression.Assign(existing, Expression.Convert(Expression.New(constructor, constructor.GetParameters()
-                    .Select(p => Resolve(generationContext, p.ParameterType, null))), typeof(object)));
+                    .Select(p => Resolve(generationContext, p.ParameterType))), typeof(object)));
             generationContext.AddToBuildPlan(Expression.IfThen(Expression.Equal(existing, Expression.Constant(null)), create));
         }
 
-        internal static Expression Resolve(DynamicBuildPlanGenerationContext generationContext, Type type, string name)
+        internal static Expression Resolve(DynamicBuildPlanGenerationContext generationContext, Type type)
         {
             return Expression.Convert(Expression.Call(generationContext.ContextParameter, typeof(IBuilderContext).GetMethod("NewBuildUp"),
-                Expression.Constant(new NamedTypeBuildKey(type, name))), type);
+                Expression.Constant(new NamedTypeBuildKey(type))), type);
         }
     }
 
@@ -106,9 +105,8 @@ namespace Microsoft.Practices.ObjectBuilder2
             var existing = Expression.Convert(Expression.Property(generationContext.ContextParameter, "Existing"), type);
             foreach (var property in type.GetProperties().Where(p => p.CanWrite && p.IsDefined(typeof(DependencyAttribute), true)))
             {
-                var name = property.GetCustomAttribute<DependencyAttribute>(true).Name;
                 generationContext.AddToBuildPlan(Expression.Assign(Expression.Property(existing, property),
-                    DynamicMethodConstructorStrategy.Resolve(generationContext, property.PropertyType, name)));
+                    DynamicMethodConstructorStrategy.Resolve(generationContext, property.PropertyType)));
             }
         }
     }
