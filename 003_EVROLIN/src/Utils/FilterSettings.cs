@@ -18,9 +18,9 @@ namespace EVROLIN.Utils
     public class Filter
     {
         public int SlidingPreiodNumberBefore { get; set; }
-        public DateTimeUtils.SlidingPeriods SlidingPeriodTypeBefore { get; set; }
+        public App.Utils.DateTimeUtils.SlidingPeriods SlidingPeriodTypeBefore { get; set; }
         public int SlidingPreiodNumberAfter { get; set; }
-        public DateTimeUtils.SlidingPeriods SlidingPeriodTypeAfter { get; set; }
+        public App.Utils.DateTimeUtils.SlidingPeriods SlidingPeriodTypeAfter { get; set; }
 
         public bool ShowAll { get; set; }
         public int FilterType { get; set; }

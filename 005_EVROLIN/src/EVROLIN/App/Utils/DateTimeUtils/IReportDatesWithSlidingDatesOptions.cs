@@ -1,0 +1,9 @@
+namespace EVROLIN.App.Utils.DateTimeUtils
+{
+    /// <summary>
+    /// Даты отчета вместе с настройками скользящих дат
+    /// </summary>
+    public interface IReportDatesWithSlidingDatesOptions : IReportDates, ISlidingDatesOptions
+    {
+    }
+}
