@@ -70,7 +70,7 @@ namespace VelvaVel.Data.Persistence
         // Greater value - higher priority
         private static readonly Dictionary<Operator, int> priorities = new Dictionary<Operator, int>
         {
-            {Operator.Exponentiation, 10},
+            {Operator.Exponentiation, 11},
 
             {Operator.Not, 9},
 
@@ -81,11 +81,11 @@ namespace VelvaVel.Data.Persistence
             {Operator.GreaterThan, 8},
             {Operator.LessThan, 8},
 
-            {Operator.Divide, 7},
-            {Operator.Multiply, 7},
+            {Operator.Divide, 10},
+            {Operator.Multiply, 10},
 
-            {Operator.Add, 6},
-            {Operator.Subtract, 6},
+            {Operator.Add, 9},
+            {Operator.Subtract, 9},
 
             {Operator.And, 5},
 
@@ -596,7 +596,7 @@ namespace VelvaVel.Data.Persistence
         {
             // The bare word null becomes DBNull.Value, which is what IDataRow uses for missing
             // data.
-            if (span.Value == "null")
+            if (string.Equals(span.Value, "null", StringComparison.OrdinalIgnoreCase))
             {
                 return DBNull.Value;
             }
@@ -635,7 +635,7 @@ namespace VelvaVel.Data.Persistence
 
         private Expression ParsePostfixFunction(Span span, Stack<Expression> parametersStack)
         {
-            if (span.Value == "is null")
+            if (string.Equals(span.Value, "is null", StringComparison.OrdinalIgnoreCase))
             {
                 Expression p2 = parametersStack.Pop();
                 // Comparing objects with Expression.Equal is reference equality. That works here
@@ -648,7 +648,7 @@ namespace VelvaVel.Data.Persistence
 
         private Expression ParsePrefixFunction(Span span, Stack<Expression> parametersStack)
         {
-            if (span.Value == "IsNull")
+            if (string.Equals(span.Value, "IsNull", StringComparison.OrdinalIgnoreCase))
             {
                 // The second argument is on top of the stack. IsNull(a, b) returns b when a is
                 // DBNull, otherwise a.
@@ -680,11 +680,11 @@ namespace VelvaVel.Data.Persistence
                 {
                     case SpanType.Parameter:
                     case SpanType.Value:
-                    case SpanType.UnaryOperator: // Postfix operator goes like value - continue to queue
                     case SpanType.PostfixFunction:
                         queue.Enqueue(s);
                         break;
 
+                    case SpanType.UnaryOperator:
                     case SpanType.PrefixFunction: // Goes to the operators stack
                         operatorsStack.Push(s);
                         break;

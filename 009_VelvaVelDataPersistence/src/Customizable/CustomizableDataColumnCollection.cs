@@ -30,6 +30,7 @@ namespace VelvaVel.Data.Persistence.Customizable
             // Names must be unique here, or ToDictionary throws.
             namedColumns = columns.ToDictionary(column => column.ColumnName, column => column);
             KeyColumnIndex = keyColumnIndex;
+            lastColumnIndex = (short)columns.Count;
         }
 
         public IDataColumn this[int index] => columns[index];

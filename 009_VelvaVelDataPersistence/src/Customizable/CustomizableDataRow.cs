@@ -121,9 +121,8 @@ namespace VelvaVel.Data.Persistence.Customizable
 
         public virtual CustomizableDataRow Copy()
         {
-            // Passing the array through the ItemArray setter copies it, so the copy does not share
-            // values with this row.
-            return new CustomizableDataRow(dataTable, itemArray) { Key = Key };
+            // The array is cloned, so the copy does not share values with this row.
+            return new CustomizableDataRow(dataTable) { Key = Key, itemArray = (object[])itemArray?.Clone() };
         }
 
         public virtual IDataRow ToTable()

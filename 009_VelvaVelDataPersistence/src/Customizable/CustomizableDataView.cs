@@ -55,7 +55,7 @@ namespace VelvaVel.Data.Persistence.Customizable
         /// </summary>
         protected virtual CustomizableDataViewRow GetDataViewRowByIndex(int index)
         {
-            var row = ((CustomizableDataRowCollection)dataTable.Rows).GetRowByIndex(index);
+            var row = rows[index].Row;
             return new CustomizableDataViewRow(row);
         }
 
@@ -107,7 +107,7 @@ namespace VelvaVel.Data.Persistence.Customizable
                 {
                     Update();
                 }
-                return dataTable.Rows.Count;
+                return rows.Length;
             }
         }
 

@@ -39,7 +39,7 @@ namespace VelvaVel.Data.Persistence.SQLServer
         {
             get
             {
-                return field;
+                return this.field;
             }
         }
 
@@ -77,6 +77,29 @@ namespace VelvaVel.Data.Persistence.SQLServer
         public override IStorageProvider CreateStorageProvider()
         {
             return new StorageProvider1();
+        }
+
+        public override ITransaction CreateTransaction(string connectionString)
+        {
+            return new Transaction(new ConnectionStringDbBroker(connectionString));
+        }
+
+        /// <summary>
+        /// Hands out one SqlConnection for the given connection string.
+        /// </summary>
+        private class ConnectionStringDbBroker : IDbBroker
+        {
+            private readonly SqlConnection connection;
+
+            public ConnectionStringDbBroker(string connectionString)
+            {
+                connection = new SqlConnection(connectionString);
+            }
+
+            public System.Data.Common.DbConnection GetConnection()
+            {
+                return connection;
+            }
         }
     }
 

@@ -1,0 +1,225 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using VelvaVel.Data.Persistence;
+using VelvaVel.Data.Persistence.Customizable;
+using VelvaVel.Data.Persistence.SQLServer;
+using Xunit;
+using Xunit.Abstractions;
+
+namespace Enterprise.Tests
+{
+    // Classes mapped by Data/Persistence/objectMap.xml.
+    public class Document : PersistentObject
+    {
+        public Document() { }
+        public Document(PersistentObjectList list, DataItem data) : base(list, data) { }
+        public string Title { get => (string)Data["Title"]; set => Data["Title"] = value; }
+        public int? Number { get => (int?)Data["Number"]; set => Data["Number"] = value; }
+    }
+
+    public class Invoice : Document
+    {
+        public Invoice() { }
+        public Invoice(PersistentObjectList list, DataItem data) : base(list, data) { }
+        public decimal? Amount { get => (decimal?)Data["Amount"]; set => Data["Amount"] = value; }
+        public string CustomerUID { get => (string)Data["CustomerUID"]; set => Data["CustomerUID"] = value; }
+    }
+
+    public class Customer { }
+
+    public class Payment { }
+
+    /// <summary>
+    /// VelvaVel persistence (009) before the database: mapping, SQL text, in-memory tables,
+    /// versions and change tracking. The key column is "ID".
+    /// </summary>
+    [Collection("Persistence")]
+    public class PersistenceTests : IDisposable
+    {
+        readonly ITestOutputHelper output;
+
+        // Once per process: under Mono, Cache.Insert over the existing entry throws.
+        static PersistenceTests() =>
+            PersistenceConfig.Init("ID", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Persistence"), false, null);
+
+        public PersistenceTests(ITestOutputHelper output)
+        {
+            this.output = output;
+        }
+
+        public void Dispose() => PersistenceConfig.Current.SoftDelete = false;
+
+        [Fact]
+        public void MappingGivesTablesColumnsAndKey()
+        {
+            var mapping = DataMapping.Current;
+            Assert.Equal(new[] { "Documents", "Invoices" }, mapping.GetDataMapping("Enterprise.Tests.Invoice").Mappings.Select(m => m.TableName));
+            Assert.Equal("Invoices.customer_uid", mapping.GetColumnForFieldWithTableName("Enterprise.Tests.Invoice", "CustomerUID"));
+            Assert.Equal("Documents", mapping.GetTableForField("Enterprise.Tests.Invoice", "Title"));
+            Assert.Equal("Documents.ID", mapping.GetColumnForFieldWithTableName("Enterprise.Tests.Invoice", "UID"));
+            Assert.Equal("ID", mapping.GetColumnForField("Enterprise.Tests.Invoice", "UID"));
+            Assert.Equal(new[] { "CustomerUID", "UID" }, mapping.GetDataMapping("Enterprise.Tests.Invoice").NativeUIDs.OrderBy(n => n));
+            Assert.Equal(typeof(int), mapping.GetFieldType("Enterprise.Tests.Document", "Number"));
+            Assert.Equal(typeof(Guid), mapping.GetFieldType("Enterprise.Tests.Invoice", "CustomerUID"));
+            Assert.Equal(new[] { "Enterprise.Tests.Customer", "Enterprise.Tests.Document", "Enterprise.Tests.Invoice", "Enterprise.Tests.Payment" },
+                mapping.GetMappedClassNames().OrderBy(n => n));
+
+            // Unknown fields: null from GetTableForField, an exception from the column lookups.
+            Assert.Null(mapping.GetTableForField("Enterprise.Tests.Invoice", "Missing"));
+            Assert.Throws<NotImplementedException>(() => mapping.GetColumnForField("Enterprise.Tests.Invoice", "Missing"));
+            Assert.Throws<NotImplementedException>(() => mapping.GetTableForField("Enterprise.Tests.Missing", "Title"));
+            Assert.Contains("Enterprise.Tests.Missing", Assert.Throws<Exception>(() => mapping.GetDataMapping("Enterprise.Tests.Missing")).Message);
+        }
+
+        // Parameter names are made from new Guids; whitespace is folded to one space.
+        static string Sql(string text) => Regex.Replace(Regex.Replace(text, @"@E?X[0-9a-f]{32}\d?", "@p"), @"\s+", " ");
+
+        [Fact]
+        public void SelectTextWithJoinsFiltersSortTopAndCte()
+        {
+            var sp = new StorageProvider1();
+            var invoices = sp.NewQuery(typeof(Invoice));
+            invoices.Top = 10;
+            invoices.TopTies = true;
+            var customer = invoices.InnerJoin(typeof(Customer), "CustomerUID");
+            var paid = invoices.Join(typeof(Payment), "InvoiceUID");
+            var payments = invoices.LeftJoin(typeof(Payment), "InvoiceUID");
+            var named = sp.NewQuery(typeof(Customer));
+            var cte = sp.NewCTE(named);
+            cte.Name = "Named";
+            cte.ColumnNames.Add("UID");
+            cte.SetQueryFilter(named, named.NewFilter("Name", "Acme", FilterOp.Equal));
+            cte.JoinTo(invoices, "CustomerUID", "UID");
+            var filter = sp.NewFilter(FilterOp.And,
+                invoices.NewFilter("Title", "Bill", FilterOp.Equal),
+                customer.NewFilter("Name", "Ac", FilterOp.Like),
+                sp.NewFilter(invoices.NewFilter("Number", "1", FilterOp.Equal), invoices.NewFilter("Number", "2", FilterOp.Equal), FilterOp.Or),
+                invoices.NewLengthFilter("Title", 3, FilterOp.Greater),
+                invoices.NewExpressionFilter("Amount", sp.Expressions.Query(paid, "Sum"), FilterOp.GreaterOrEqual),
+                invoices.NewFilter("CustomerUID", "", FilterOp.NotEqual));
+            var sort = new[] { invoices.NewSort("Number", false), customer.NewSort("Name", true) };
+
+            var parameters = new Dictionary<string, string>();
+            Assert.Equal("WITH Named ([UID]) AS ( SELECT Customers1_Customers.ID FROM Customers AS Customers1_Customers WHERE (Customers1_Customers.name = @p) ) "
+                + "SELECT TOP 10 WITH TIES Invoices1_Documents.ID as UID, Invoices1_Documents.[title] as [Title], Invoices1_Documents.[num] as [Number], "
+                + "Invoices1_Invoices.[amount] as [Amount], Invoices1_Invoices.[customer_uid] as [CustomerUID], Customers1_Customers.[name] as [CustomerUID.Name] "
+                + "FROM Documents AS Invoices1_Documents INNER JOIN Invoices AS Invoices1_Invoices ON Invoices1_Documents.ID = Invoices1_Invoices.ID "
+                + "INNER JOIN Customers AS Customers1_Customers ON Invoices1_Invoices.customer_uid = Customers1_Customers.ID "
+                + "JOIN Payments AS Payments1_Payments ON Invoices1_Documents.ID = Payments1_Payments.invoice_uid "
+                + "INNER JOIN Named ON Invoices1_Invoices.customer_uid = Named.UID "
+                + "LEFT OUTER JOIN Payments AS Payments2_Payments ON Invoices1_Documents.ID = Payments2_Payments.invoice_uid "
+                + "WHERE (((Invoices1_Documents.title = @p) AND ((Customers1_Customers.name LIKE @p) OR (Customers1_Customers.name LIKE @p) OR (Customers1_Customers.name LIKE @p)) "
+                + "AND ((Invoices1_Documents.num = @p) OR (Invoices1_Documents.num = @p)) AND (LEN(Invoices1_Documents.title) > '3') "
+                + "AND (Invoices1_Invoices.amount >= Payments1_Payments.sum) AND (Invoices1_Invoices.customer_uid IS NOT NULL ))) "
+                + "ORDER BY Invoices1_Documents.num DESC , Customers1_Customers.name ",
+                Sql(new SqlQueryBuilder1().BuildSelectQuery(invoices, filter, sort, ref parameters)));
+            Assert.Equal(new[] { "Bill", "%Ac", "%Ac%", "Ac%", "1", "2", "Acme" }, parameters.Values);
+
+            PersistenceConfig.Current.SoftDelete = true;
+            Assert.EndsWith("IS NOT NULL ))) AND (Invoices1_Documents. [deleted] <> 1 OR Invoices1_Documents. [deleted] IS NULL ) "
+                + "AND (Customers1_Customers. [deleted] <> 1 OR Customers1_Customers. [deleted] IS NULL ) "
+                + "AND (Payments1_Payments. [deleted] <> 1 OR Payments1_Payments. [deleted] IS NULL ) "
+                + "AND (Payments2_Payments. [deleted] <> 1 OR Payments2_Payments. [deleted] IS NULL ) "
+                + "ORDER BY Invoices1_Documents.num DESC , Customers1_Customers.name ",
+                Sql(new SqlQueryBuilder1().BuildSelectQuery(invoices, filter, sort, ref parameters)));
+
+            parameters = new Dictionary<string, string>();
+            var id = Guid.NewGuid().ToString();
+            Assert.Equal("SELECT TOP 1 Invoices1_Documents.ID as UID, Invoices1_Documents.[title] as [Title], Invoices1_Documents.[num] as [Number], "
+                + "Invoices1_Invoices.[amount] as [Amount], Invoices1_Invoices.[customer_uid] as [CustomerUID] FROM Documents AS Invoices1_Documents "
+                + "INNER JOIN Invoices AS Invoices1_Invoices ON Invoices1_Documents.ID = Invoices1_Invoices.ID WHERE ((Invoices1_Documents.ID = @p)) "
+                + "AND (Invoices1_Documents. [deleted] <> 1 OR Invoices1_Documents. [deleted] IS NULL ) ",
+                Sql(new SqlQueryBuilder1().BuildSelectQuery(typeof(Invoice), id, ref parameters)));
+            Assert.Equal(new[] { id }, parameters.Values);
+        }
+
+        [Fact]
+        public void InsertUpdateAndDeleteTextOverTwoTables()
+        {
+            var builder = new SqlQueryBuilder1();
+            Assert.Equal("INSERT INTO dbo.Documents (ID, [title], [num]) VALUES (@Documents_ID, @Documents_title, @Documents_num) "
+                + "INSERT INTO dbo.Invoices (ID, [amount], [customer_uid]) VALUES (@Invoices_ID, @Invoices_amount, @Invoices_customer_uid) ",
+                builder.BuildInsertQuery(typeof(Invoice)));
+            Assert.Equal(" DELETE FROM dbo.Invoices WHERE ID = @ID DELETE FROM dbo.Documents WHERE ID = @ID", builder.BuildDeleteQuery(typeof(Invoice)));
+
+            var invoice = new Invoice { Title = "Bill" };
+            invoice.AcceptChanges();
+            invoice.Amount = 12.5m;
+            var fields = new List<string>();
+            Assert.Equal("UPDATE dbo.Invoices SET [amount] = @Invoices_amount WHERE ID = @Invoices_ID ", builder.BuildUpdateQuery(typeof(Invoice), invoice, ref fields));
+            Assert.Equal(new[] { "Amount" }, fields);
+
+            PersistenceConfig.Current.SoftDelete = true;
+            Assert.StartsWith("INSERT INTO dbo.Documents (ID,  [deleted] , [title], [num]) VALUES (@Documents_ID, 0, @Documents_title, @Documents_num) INSERT INTO dbo.Invoices (ID, [amount]",
+                builder.BuildInsertQuery(typeof(Invoice)));
+            Assert.Equal(" UPDATE dbo.Documents SET  [deleted]  = 1 WHERE ID = @ID", builder.BuildDeleteQuery(typeof(Invoice)));
+        }
+
+        static Guid Id(int n) => new Guid(n, 0, 0, new byte[8]);
+
+        static string Names(IEnumerable<IDataRow> rows) => string.Join(",", rows.Select(row => row["Name"]));
+
+        static CustomizableDataTable Parts()
+        {
+            var table = new CustomizableDataTable();
+            table.Columns.Add("UID", typeof(Guid));
+            table.Columns.Add("Name", typeof(string));
+            table.Columns.Add("Qty", typeof(int));
+            table.Columns.Add("Note", typeof(string));
+            foreach (var values in new[] { new object[] { Id(1), "Bolt", 5, null }, new object[] { Id(2), "Nut", 12, "A&B" }, new object[] { Id(3), "Gear", 1, "spare" } })
+            {
+                var row = table.NewRow();
+                row.ItemArray = values;
+                table.Rows.Add(row);
+            }
+            return table;
+        }
+
+        [Fact]
+        public void InMemoryTableSelectsWithDataTableFilters()
+        {
+            var table = Parts();
+            Assert.Equal("Bolt,Nut", Names(table.Select("Qty > 4")));
+            Assert.Equal("Bolt,Nut", Names(table.Select("Qty * 2 - 1 >= 9")));
+            Assert.Equal("Bolt,Gear", Names(table.Select("Qty < 2 OR Name = 'Bolt' AND NOT (Qty = 12)")));
+            Assert.Equal("Bolt,Gear", Names(table.Select("NOT (Qty = 12)")));
+            Assert.Equal("Bolt", Names(table.Select("Note is null")));
+            Assert.Equal("Bolt", Names(table.Select("Note IS NULL")));
+            Assert.Equal("Bolt", Names(table.Select("IsNull(Note, 'none') = 'none'")));
+            Assert.Equal("Bolt", Names(table.Select("ISNULL(Note, 'none') = 'none'")));
+            Assert.Equal("Nut", Names(table.Select("Note = 'A&amp;B'", true)));
+            Assert.Equal("", Names(table.Select("Note = 'A&amp;B'")));
+        }
+
+        [Fact]
+        public void InMemoryTableSortsFindsAndCopies()
+        {
+            var table = Parts();
+            Assert.Equal("Gear,Bolt,Nut", Names(table.Select(null, "Qty")));
+            Assert.Equal("Bolt,Nut,Gear", Names(table.Select("Qty < 20", "Note, Name DESC")));
+            Assert.Equal("Nut", table.FindByKey(Id(2).ToString())["Name"]);
+
+            var view = table.CreateView();
+            view.RowFilter = "Qty > 1";
+            view.Sort = "Name DESC";
+            Assert.Equal(2, view.Count);
+            Assert.Equal("Nut", view[0].Row["Name"]);
+            Assert.Equal("Nut,Bolt", Names(view.ToTable().Rows));
+
+            var copy = table.Copy();
+            copy.FindByKey(Id(1).ToString())["Name"] = "Screw";
+            Assert.Equal("Bolt", table.FindByKey(Id(1).ToString())["Name"]);
+            copy.Columns.Add("Weight", typeof(double));
+            copy.FindByKey(Id(2).ToString())["Weight"] = 2.5;
+            Assert.Equal("Screw,Nut,Gear", Names(copy.Rows));
+            Assert.Equal(Id(2), copy.FindByKey(Id(2).ToString())["UID"]);
+
+            var clone = ((CustomizableDataTable)table).Clone();
+            Assert.Equal(0, clone.Rows.Count);
+            Assert.True(clone.Columns.Contains("Note"));
+        }
+    }
+}
