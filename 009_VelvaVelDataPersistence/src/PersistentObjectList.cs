@@ -463,7 +463,7 @@ namespace VelvaVel.Data.Persistence
 
             // The row is created before the object, so the constructor can fill it, including its
             // UID, before it is attached to the table and cached under Object_ID.
-            object[] parameters = new object[] { this, table.NewRow() };
+            object[] parameters = new object[] { this, new DataItem(table.NewRow()) };
             PersistentObject rv = System.Activator.CreateInstance(this.objectsType, parameters) as PersistentObject;
 
             table.Rows.Add(rv.Data.DataRow);

@@ -7,7 +7,6 @@ using VelvaVel.Data.Persistence;
 using VelvaVel.Data.Persistence.Customizable;
 using VelvaVel.Data.Persistence.SQLServer;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace Enterprise.Tests
 {
@@ -39,16 +38,9 @@ namespace Enterprise.Tests
     [Collection("Persistence")]
     public class PersistenceTests : IDisposable
     {
-        readonly ITestOutputHelper output;
-
         // Once per process: under Mono, Cache.Insert over the existing entry throws.
         static PersistenceTests() =>
             PersistenceConfig.Init("ID", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Persistence"), false, null);
-
-        public PersistenceTests(ITestOutputHelper output)
-        {
-            this.output = output;
-        }
 
         public void Dispose() => PersistenceConfig.Current.SoftDelete = false;
 
@@ -86,7 +78,7 @@ namespace Enterprise.Tests
             invoices.TopTies = true;
             var customer = invoices.InnerJoin(typeof(Customer), "CustomerUID");
             var paid = invoices.Join(typeof(Payment), "InvoiceUID");
-            var payments = invoices.LeftJoin(typeof(Payment), "InvoiceUID");
+            invoices.LeftJoin(typeof(Payment), "InvoiceUID");
             var named = sp.NewQuery(typeof(Customer));
             var cte = sp.NewCTE(named);
             cte.Name = "Named";
@@ -188,6 +180,7 @@ namespace Enterprise.Tests
             Assert.Equal("Bolt,Gear", Names(table.Select("NOT (Qty = 12)")));
             Assert.Equal("Bolt", Names(table.Select("Note is null")));
             Assert.Equal("Bolt", Names(table.Select("Note IS NULL")));
+            Assert.Equal("", Names(table.Select("Note = NULL")));
             Assert.Equal("Bolt", Names(table.Select("IsNull(Note, 'none') = 'none'")));
             Assert.Equal("Bolt", Names(table.Select("ISNULL(Note, 'none') = 'none'")));
             Assert.Equal("Nut", Names(table.Select("Note = 'A&amp;B'", true)));
@@ -220,6 +213,113 @@ namespace Enterprise.Tests
             var clone = ((CustomizableDataTable)table).Clone();
             Assert.Equal(0, clone.Rows.Count);
             Assert.True(clone.Columns.Contains("Note"));
+        }
+
+        static Invoice NewInvoice(PersistentObjectList list, string title, int number)
+        {
+            var invoice = (Invoice)list.NewObject();
+            invoice.Title = title;
+            invoice.Number = number;
+            return invoice;
+        }
+
+        [Fact]
+        public void VersionKeepsChangesUntilCommit()
+        {
+            var list = new PersistentObjectList(typeof(Invoice));
+            var a = NewInvoice(list, "A", 1);
+            var b = NewInvoice(list, "B", 2);
+
+            var version = list.CreateVersion();
+            var other = list.CreateVersion();
+            ((Invoice)version[a.Object_ID]).Title = "A2";
+            version[a.Object_ID].SetSubField(new[] { "Size", "Width" }, 5);
+            version[a.Object_ID].SetSubField(new[] { "Size", "Height" }, 7);
+            version.Remove(version[b.Object_ID]);
+            var c = NewInvoice(version, "C", 3);
+            Assert.Equal("A", a.Title);
+            Assert.Equal(2, list.Count);
+            Assert.False(list.GetTable().Columns.Contains("Size.Width"));
+
+            var memento = version.CreateVersionMemento();
+            Assert.Equal(2, memento.Snapshot.Rows.Length);
+            Assert.Equal(new[] { true, true }, memento.Rows.Select(row => row.IsChanged));
+            Assert.Equal(new[] { false, true }, memento.Rows.Select(row => row.IsNew));
+
+            version.CommitChanges();
+            version.CommitChanges();
+            Assert.Equal("A2,C", string.Join(",", list.Cast<Invoice>().Select(i => i.Title)));
+            Assert.Equal(7, a.GetSubField("Size", "Height"));
+            Assert.Equal(7, version[a.Object_ID].GetSubField("Size", "Height"));
+            // A column new in another version is empty there, whatever the snapshot gained since.
+            other.GetTable().Columns.Add("Color", typeof(string));
+            Assert.Null(other[a.Object_ID].GetSubField("Color"));
+
+            // A version of a version commits its own new column too.
+            var next = version.CreateVersion();
+            next[c.Object_ID].SetSubField(new[] { "Size", "Depth" }, 3);
+            next.CommitChanges();
+            Assert.Equal(3, list[c.Object_ID].GetSubField("Size", "Depth"));
+            Assert.Equal(3, next[c.Object_ID].GetSubField("Size", "Depth"));
+        }
+
+        [Fact]
+        public void PersistentObjectTracksChanges()
+        {
+            var customer = Guid.NewGuid().ToString();
+            var invoice = new Invoice { Title = "Bill", Number = 1, CustomerUID = customer };
+            Assert.True(invoice.New);
+            invoice.AcceptChanges();
+            Assert.False(invoice.HasChanges);
+
+            invoice.Title = "Receipt";
+            invoice.Number = 1;
+            invoice.CustomerUID = "not a guid";
+            Assert.Equal(new[] { "Title", "CustomerUID" }, invoice.GetChangedFiledsList(new[] { "Title", "Number", "CustomerUID" }));
+            Assert.Null(invoice.CustomerUID);
+            Assert.Equal(customer, invoice.GetOriginalValue("CustomerUID"));
+            Assert.Equal("Bill", invoice.GetOriginalValue("Title"));
+            Assert.Equal(1, invoice.GetOriginalValue("Number"));
+
+            invoice.UndoChange("Title");
+            Assert.Equal("Bill", invoice.Title);
+            Assert.False(invoice.IsChanged("Title"));
+            invoice.RejectChanges();
+            Assert.False(invoice.HasChanges);
+
+            invoice.SetSubField(new[] { "Address", "City" }, "Riga");
+            Assert.Equal("Riga", invoice.GetSubField("Address", "City"));
+            Assert.True(invoice.IsChanged("Address.City"));
+        }
+
+        [Fact]
+        public void PersistentObjectListAddsFindsFiltersAndCopies()
+        {
+            var list = new PersistentObjectList(typeof(Invoice));
+            var a = NewInvoice(list, "A", 3);
+            var b = NewInvoice(list, "B", 1);
+            var c = new Invoice { Title = "C", Number = 2 };
+            list.Add(c);
+            Assert.Same(list, c.List);
+            Assert.Same(c, list[c.Object_ID]);
+            Assert.True(list.Contains(b.Object_ID));
+            Assert.Null(list[Guid.NewGuid().ToString()]);
+
+            list.Sort = "Number";
+            Assert.Equal(new[] { b, c, a }, Enumerable.Range(0, list.Count).Select(i => list[i]));
+            list.Filter = "Number > 1";
+            Assert.Equal(new[] { c, a }, list.Cast<PersistentObject>());
+            list.Filter = null;
+            Assert.Equal(new[] { a, c }, list.Select("Title = 'A' OR Title = 'C'", "Number DESC"));
+
+            var copy = list.Copy("Number >= 2", "Title");
+            Assert.Equal("A,C", string.Join(",", copy.Cast<Invoice>().Select(i => i.Title)));
+            ((Invoice)copy[0]).Title = "A2";
+            Assert.Equal("A", a.Title);
+
+            list.Remove(b);
+            Assert.False(list.Contains(b.Object_ID));
+            Assert.Equal(2, list.Count);
         }
     }
 }

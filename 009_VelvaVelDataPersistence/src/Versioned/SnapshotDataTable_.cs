@@ -62,14 +62,11 @@ namespace VelvaVel.Data.Persistence.Versioned
 
         public bool IsNewColumn(int columnIndex)
         {
-            // Uses a strict greater-than, so the column at index oldColumnsIndex itself is not
-            // counted as new.
-            return columnIndex > oldColumnsIndex;
+            return columnIndex >= oldColumnsIndex;
         }
 
         /// <summary>
-        /// Adds the columns created since construction to the snapshot. oldColumnsIndex is not
-        /// advanced here, so calling this twice adds the same columns twice.
+        /// Adds the columns created since construction or the last commit to the snapshot.
         /// </summary>
         public void CommitChanges()
         {
@@ -78,6 +75,7 @@ namespace VelvaVel.Data.Persistence.Versioned
                 Customizable.CustomizableDataColumn col = (Customizable.CustomizableDataColumn)this[i];
                 snapshot.Columns.Add(col.ColumnName, col.DataType);
             }
+            oldColumnsIndex = lastColumnIndex;
         }
     }
 }

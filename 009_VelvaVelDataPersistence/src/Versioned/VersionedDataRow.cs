@@ -21,10 +21,9 @@ namespace VelvaVel.Data.Persistence.Versioned
         private DateTime? timestamp;
 
         /// <summary>
-        /// Table this row belongs to; a copy made by Copy keeps pointing here until the caller
-        /// reassigns Table.
+        /// Table this row belongs to, as Table gives it.
         /// </summary>
-        private readonly VersionedDataTable dataTable;
+        private VersionedDataTable dataTable => (VersionedDataTable)Table;
 
         /// <summary>
         /// Таблица-снепшот
@@ -54,7 +53,6 @@ namespace VelvaVel.Data.Persistence.Versioned
             snapshot = (SnapshotDataTable)snapshotDataRow.Table;
             this.snapshotDataRow = snapshotDataRow;
             Key = snapshotDataRow.Key;
-            this.dataTable = dataTable;
         }
 
         /// <summary>
@@ -64,7 +62,6 @@ namespace VelvaVel.Data.Persistence.Versioned
         internal VersionedDataRow(SnapshotDataTable snapshot, VersionedDataTable dataTable) : base(dataTable)
         {
             this.snapshot = snapshot;
-            this.dataTable = dataTable;
             IsChanged = true;
             timestamp = DateTime.Now;
         }
