@@ -78,6 +78,29 @@ namespace VelvaVel.Data.Persistence.SQLServer
         {
             return new StorageProvider1();
         }
+
+        public override ITransaction CreateTransaction(string connectionString)
+        {
+            return new Transaction(new ConnectionStringDbBroker(connectionString));
+        }
+
+        /// <summary>
+        /// Hands out one SqlConnection for the given connection string.
+        /// </summary>
+        private class ConnectionStringDbBroker : IDbBroker
+        {
+            private readonly SqlConnection connection;
+
+            public ConnectionStringDbBroker(string connectionString)
+            {
+                connection = new SqlConnection(connectionString);
+            }
+
+            public System.Data.Common.DbConnection GetConnection()
+            {
+                return connection;
+            }
+        }
     }
 
     /// <summary>
