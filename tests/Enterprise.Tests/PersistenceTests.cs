@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel.Design;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -38,9 +39,14 @@ namespace Enterprise.Tests
     [Collection("Persistence")]
     public class PersistenceTests : IDisposable
     {
-        // Once per process: under Mono, Cache.Insert over the existing entry throws.
-        static PersistenceTests() =>
-            PersistenceConfig.Init("ID", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Persistence"), false, null);
+        // Once per process: under Mono, Cache.Insert over the existing entry throws. The other
+        // persistence classes run this constructor; transaction contexts take the factory from it.
+        static PersistenceTests()
+        {
+            var factories = new ServiceContainer();
+            factories.AddService(typeof(StorageProviderFactory), new SqlStorageProviderFactory());
+            PersistenceConfig.Init("ID", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Persistence"), false, factories);
+        }
 
         public void Dispose() => PersistenceConfig.Current.SoftDelete = false;
 

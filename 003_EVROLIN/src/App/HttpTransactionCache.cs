@@ -97,6 +97,9 @@ namespace EVROLIN.App
 		/// <param name="manager"></param>
 		public void UnRegisterTransaction(TransactionManager manager)
 		{
+			if (context == null)
+				return;
+
 			CheckTransactionCache();
 			var list = (List<TransactionManager>)context.Items[TCACHE_KEY];
 			if (list.Contains(manager))
