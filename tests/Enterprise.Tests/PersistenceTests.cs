@@ -62,7 +62,7 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "CustomerUID", "UID" }, mapping.GetDataMapping("Enterprise.Tests.Invoice").NativeUIDs.OrderBy(n => n));
             Assert.Equal(typeof(int), mapping.GetFieldType("Enterprise.Tests.Document", "Number"));
             Assert.Equal(typeof(Guid), mapping.GetFieldType("Enterprise.Tests.Invoice", "CustomerUID"));
-            Assert.Equal(new[] { "Enterprise.Tests.Customer", "Enterprise.Tests.Document", "Enterprise.Tests.Invoice", "Enterprise.Tests.Payment" },
+            Assert.Equal(new[] { "Enterprise.Tests.Customer", "Enterprise.Tests.Document", "Enterprise.Tests.Invoice", "Enterprise.Tests.Order", "Enterprise.Tests.Payment" },
                 mapping.GetMappedClassNames().OrderBy(n => n));
 
             // Unknown fields: null from GetTableForField, an exception from the column lookups.
