@@ -127,6 +127,7 @@ namespace Enterprise.Tests
             Assert.Same(root.Transaction, nested.Transaction);
             Assert.True(nested.ContainsManager(typeof(OrdersManager)));
             Assert.Same(root, TransactionContext.RootTransactionManager);
+            Assert.Equal("<br>Name is required", Assert.Throws<Validation.ValidationFailureException>(() => nested.DB_Save(new Order())).Message);
             using (new TransactionCachePortal(null))
             {
                 Assert.Null(TransactionContext.RootTransactionManager);
