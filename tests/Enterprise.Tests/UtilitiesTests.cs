@@ -4,13 +4,23 @@ using System.IO;
 using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using EVROLIN.App.Cache;
 using EVROLIN.App.Diff;
 using EVROLIN.App.Utils;
 using EVROLIN.Utils;
+using FENVENIA;
 using Xunit;
 
 namespace Enterprise.Tests
 {
+    public class MenuCache : VersionedCacheService<string>
+    {
+        readonly string key = Guid.NewGuid().ToString();
+        public MenuCache() : base(new Lazy<ICacheService>(() => new DefaultCacheService())) { }
+        protected override string GetCacheKeyPermanentPart() => key;
+        protected override int GetTimeout() => 5;
+    }
+
     /// <summary>
     /// 003's small utilities (EVROLIN.Utils and EVROLIN.App.Utils in the assembly EVROLIN).
     /// </summary>
@@ -89,6 +99,32 @@ namespace Enterprise.Tests
             scriptManager.SignificantlyIncreaseAsyncPostBackTimeout();
             Assert.Equal(18000, scriptManager.AsyncPostBackTimeout);
             ((ScriptManager)null).IncreaseAsyncPostBackTimeout();
+        }
+
+        [Fact]
+        public void CachesAddGetExpireRemoveAndResetByVersion()
+        {
+            ICacheService cache = new DefaultCacheService();
+            var key = Guid.NewGuid().ToString();
+            Assert.Equal(0, cache.Get<int>(key));
+            cache.Add(key, 1);
+            cache.Add(key, 2);
+            Assert.True(cache.Contains(key));
+            Assert.Equal(2, cache.Get<int>(key));
+            cache.Remove(key);
+            Assert.Null(cache.Get(key));
+            cache.Add(key, "a", 1);
+            Assert.Equal("a", cache.Get(key));
+            cache.Add(key, "b", -1);
+            Assert.False(cache.Contains(key));
+
+            var menu = new MenuCache();
+            menu.Add("menu");
+            Assert.Equal("menu", menu.Get());
+            menu.ResetCache();
+            Assert.Null(menu.Get());
+            menu.Add("new menu");
+            Assert.Equal("new menu", menu.Get());
         }
     }
 }
