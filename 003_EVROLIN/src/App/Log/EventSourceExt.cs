@@ -31,14 +31,23 @@ namespace EVROLIN.App.Log
             }
 
             // Each scope gets a new activity id and keeps the previous one to restore.
-            EventSource.SetCurrentThreadActivityId(Guid.NewGuid(), out oldActivityThatWillContinue);
+            // Mono has no activity ids (NotImplementedException): there the scope only writes the event.
+            try
+            {
+                EventSource.SetCurrentThreadActivityId(Guid.NewGuid(), out oldActivityThatWillContinue);
+            }
+            catch (NotImplementedException) { }
         }
 
 
         public void Dispose()
         {
             // Restoring on Dispose needs scopes to be disposed on the same thread in nested order.
-            EventSource.SetCurrentThreadActivityId(oldActivityThatWillContinue);
+            try
+            {
+                EventSource.SetCurrentThreadActivityId(oldActivityThatWillContinue);
+            }
+            catch (NotImplementedException) { }
         }
     }
 
