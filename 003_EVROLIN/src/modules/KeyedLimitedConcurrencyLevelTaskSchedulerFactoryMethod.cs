@@ -3,6 +3,7 @@ using System.Configuration;
 using EVROLIN.App;
 using EVROLIN.App.Tasks;
 using EVROLIN.App.Unity;
+using Microsoft.Practices.Unity;
 
 
 namespace EVROLIN.modules

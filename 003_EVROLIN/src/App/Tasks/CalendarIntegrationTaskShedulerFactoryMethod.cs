@@ -14,7 +14,7 @@ namespace EVROLIN.App.Tasks
         private const int maxDegreeOfParallelism = 5;
 
         /// <summary>
-        /// The maxDegreeOfParallelism argument is shadowed by the const in the lambda, so the value
+        /// The maxDegreeOfParallelism argument is ignored: the lambda takes the const, so the value
         /// 5 is always used. The name default picks the shared registration.
         /// </summary>
         public TaskScheduler Resolve(int? maxDegreeOfParallelism = null, string name = null)
@@ -22,7 +22,7 @@ namespace EVROLIN.App.Tasks
             return InvokeResolve(
                 name?? "CalendarIntegrationScheduler",
                 container => 
-                    new KeyedLimitedConcurrencyLevelTaskScheduler(container.Resolve<log4net.ILog>(), maxDegreeOfParallelism));
+                    new KeyedLimitedConcurrencyLevelTaskScheduler(container.Resolve<log4net.ILog>(), CalendarIntegrationTaskShedulerFactoryMethod.maxDegreeOfParallelism));
         }
     }
 }
