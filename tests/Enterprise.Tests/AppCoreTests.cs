@@ -3,15 +3,25 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime;
 using System.Runtime.Remoting.Messaging;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Web;
 using EVROLIN.App;
 using EVROLIN.App.Context;
 using EVROLIN.App.Log;
+using EVROLIN.App.Memory;
+using EVROLIN.App.Tasks;
 using EVROLIN.App.Unity;
-using EVROLIN.Utils;
+using EVROLIN.App.Utils.DateTimeUtils;
+using EVROLIN.modules;
+using EVROLIN.Serilog;
 using EVROLIN.Web;
+using FENVENIA;
+using log4net;
+using log4net.Appender;
+using log4net.Config;
 using Microsoft.Practices.ObjectBuilder2;
 using Microsoft.Practices.Unity;
 using Microsoft.Practices.Web.Modularity;
@@ -77,8 +87,8 @@ namespace Enterprise.Tests
     }
 
     /// <summary>
-    /// 003's application core over the Unity stand-in: the ambient ServiceContext, factory methods,
-    /// lifetime managers, the Web API resolver, the bootstrapper and the request id.
+    /// 003's application core over the Unity stand-in: the ambient ServiceContext, SoleThread, factory
+    /// methods, lifetime managers, the Web API resolver, the bootstrapper, the logging module and the request id.
     /// </summary>
     public class AppCoreTests : IDisposable
     {
@@ -227,19 +237,25 @@ namespace Enterprise.Tests
             Assert.True(owned.Disposed);
         }
 
-        [Fact]
-        public void BootstrapperAppliesBothUnitySectionsSetsTheRootContextAndStartsModules()
+        static readonly string Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "AppCore");
+
+        /// <summary>
+        /// Runs code in an AppDomain of its own, based in a web application's folder with Data/AppCore's
+        /// app.config, since ClientConfig and LogManager keep their first reading in statics. The tests'
+        /// assembly is loaded there from its own folder, so its references are found beside it.
+        /// </summary>
+        static void InDomain(string folder, CrossAppDomainDelegate run)
         {
-            var data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "AppCore");
-            var domain = AppDomain.CreateDomain("web", null, new AppDomainSetup
+            var domain = AppDomain.CreateDomain(folder, null, new AppDomainSetup
             {
-                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
-                ConfigurationFile = Path.Combine(data, "app.config")
+                ApplicationBase = folder,
+                ConfigurationFile = Path.Combine(Data, "app.config")
             });
             try
             {
-                domain.SetData("data", data);
-                domain.DoCallBack(RunBootstrapper);
+                domain.CreateInstanceFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Enterprise.Tests.dll"), typeof(WebAssemblies).FullName);
+                domain.SetData("run", run);
+                domain.DoCallBack(RunInDomain);
             }
             finally
             {
@@ -247,20 +263,11 @@ namespace Enterprise.Tests
             }
         }
 
-        static void RunBootstrapper()
+        static void RunInDomain()
         {
             try
             {
-                ConfigUtils.SLPath = (string)AppDomain.CurrentDomain.GetData("data");
-                var bootstrapper = new Bootstrapper();
-                bootstrapper.Run();
-                var unity = bootstrapper.Unity;
-
-                Assert.Same(bootstrapper.Configured, ServiceContext.Current);
-                Assert.Same(unity, ServiceContext.Current.Unity);
-                Assert.Same(unity.Resolve<IRequestIdService>(), unity.Resolve<IRequestIdService>());
-                Assert.Same(unity.Resolve<IServiceContextFactory>(), unity.Resolve<IServiceContextFactory>());
-                Assert.Same(unity.Resolve<IUnityContainer>("SoleThread"), ((Item)ItemModule.Initialized).Owner);
+                ((CrossAppDomainDelegate)AppDomain.CurrentDomain.GetData("run"))();
             }
             catch (Exception e)
             {
@@ -268,7 +275,107 @@ namespace Enterprise.Tests
             }
             finally
             {
+                // What the call context holds would otherwise travel back to the tests' domain.
                 ServiceContext.Clear();
+                ZonedDateTime.ResetDateTimeProvider();
+            }
+        }
+
+        [Fact]
+        public void BootstrapperAppliesBothUnitySectionsSetsTheRootContextAndStartsModules()
+        {
+            // Data/AppCore is the web application's folder: client.config and log4net.config are found there.
+            InDomain(Data, RunBootstrapper);
+        }
+
+        static void RunBootstrapper()
+        {
+            var bootstrapper = new Bootstrapper();
+            bootstrapper.Run();
+            var unity = bootstrapper.Unity;
+
+            Assert.Same(bootstrapper.Configured, ServiceContext.Current);
+            Assert.Same(unity, ServiceContext.Current.Unity);
+            Assert.Same(unity.Resolve<IRequestIdService>(), unity.Resolve<IRequestIdService>());
+            Assert.Same(unity.Resolve<IServiceContextFactory>(), unity.Resolve<IServiceContextFactory>());
+            Assert.Same(unity.Resolve<IUnityContainer>("SoleThread"), ((Item)ItemModule.Initialized).Owner);
+
+            // LogModule: the Serilog logger with 007's enrichers, writing to log4net.config's folder.
+            Assert.IsType<LoggerEnrichersDataService>(unity.Resolve<ILoggerEnrichersDataService>());
+            unity.Resolve<ILog>().Info("Bootstrapper ran");
+            EVROLIN.App.Log.LogManager.Finish();
+            var folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log");
+            var logged = File.ReadAllText(Directory.GetFiles(folder, "log_*").Single());
+            Directory.Delete(folder, true);
+            Assert.Contains("Bootstrapper ran", logged);
+            Assert.Contains("\"AppDomainId\":" + AppDomain.CurrentDomain.Id, logged);
+            Assert.Contains("\"ThreadId\":", logged);
+
+            // MemoryModule: client.config's zero maintenance period.
+            GCSettings.LargeObjectHeapCompactionMode = GCLargeObjectHeapCompactionMode.Default;
+            var memoryUsing = unity.Resolve<IMemoryUsing>();
+            Thread.Sleep(10);
+            memoryUsing.TryStartPeriodicMaintenance();
+            Assert.Equal(GCLargeObjectHeapCompactionMode.CompactOnce, GCSettings.LargeObjectHeapCompactionMode);
+
+            // DeferredTasksModule: shared schedulers, the default one with client.config's DeferredTasksConcurrency.
+            var scheduler = unity.Resolve<IDeferredTaskSchedulerFactoryMethod>().Resolve();
+            Assert.Same(scheduler, unity.Resolve<KeyedLimitedConcurrencyLevelTaskScheduler>());
+            Assert.Equal(3, TasksTests.RunningAtOnce(scheduler, 3));
+            var calendar = DeferredTasksModule.CalendarIntegrationTaskSchedulerName;
+            Assert.Same(unity.Resolve<IDeferredTaskSchedulerFactoryMethod>(calendar).Resolve(), unity.Resolve<KeyedLimitedConcurrencyLevelTaskScheduler>(calendar));
+        }
+
+        [Fact]
+        public void LogModuleOverLog4NetSetsTheGlobalContextProperties()
+        {
+            // Data/AppCore/Log4Net keeps the old log format in its client.config, with its log4net.config.
+            InDomain(Path.Combine(Data, "Log4Net"), RunLogModuleOverLog4Net);
+        }
+
+        static void RunLogModuleOverLog4Net()
+        {
+            var unity = new UnityContainer();
+            var module = new LogModule(unity);
+            module.ProfferServices();
+            module.Initialize();
+            unity.Resolve<ILog>().Info("log4net");
+
+            var logged = ((MemoryAppender)log4net.LogManager.GetRepository().GetAppenders().Single()).GetEvents().Single();
+            Assert.Equal("log4net", logged.RenderedMessage);
+            Assert.Equal(AppDomain.CurrentDomain.Id.ToString(), logged.LookupProperty("AppDomainId").ToString());
+            Assert.Equal("", logged.LookupProperty("TransactionId").ToString());
+        }
+
+        [Fact]
+        public void SoleThreadRunsInAChildContextWithItsOwnHostContextAndLogsFailures()
+        {
+            var unity = new Bootstrapper().Unity;
+            var repository = log4net.LogManager.CreateRepository(Guid.NewGuid().ToString());
+            var memory = new MemoryAppender();
+            BasicConfigurator.Configure(repository, memory);
+            unity.RegisterInstance(log4net.LogManager.GetLogger(repository.Name, "SoleThread"));
+            using (new ServiceContext(null, unity).Set())
+            {
+                var principal = new object();
+                ServiceContext context = null;
+                TransactionHostContext host = null;
+                var thread = 0;
+                SoleThread.StartTaskAsync(_ =>
+                {
+                    context = ServiceContext.Current;
+                    host = TransactionHostContext.Current;
+                    thread = Thread.CurrentThread.ManagedThreadId;
+                }, null, principal).Wait();
+                Assert.NotEqual(Thread.CurrentThread.ManagedThreadId, thread);
+                Assert.Same(unity.Resolve<IUnityContainer>("SoleThread"), context.Unity.Parent);
+                Assert.Same(principal, host.Principal);
+                Assert.Null(TransactionHostContext.Current);
+
+                var failing = SoleThread.Create(_ => throw new InvalidOperationException("failed"));
+                failing.Start();
+                failing.Join();
+                Assert.Equal("failed", memory.GetEvents().Single().ExceptionObject.Message);
             }
         }
 
