@@ -1,0 +1,9 @@
+namespace Belsaria.Events
+{
+    /// <summary>
+    /// Локальное событие, обрабатываемое в очереди web-приложения
+    /// </summary>
+    public interface ILocalEvent : IEvent
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Belsaria.Events
+{
+    /// <summary>
+    /// Событие, на которое могут подписаться другие системы
+    /// </summary>
+    public interface IOutEvent : IEvent
+    {
+    }
+}

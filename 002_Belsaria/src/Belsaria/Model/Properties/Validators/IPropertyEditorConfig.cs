@@ -1,0 +1,9 @@
+namespace Belsaria.Model.Properties.Validators
+{
+    /// <summary>
+    /// Настройки редактора свойства
+    /// </summary>
+    public interface IPropertyEditorConfig
+    {
+    }
+}
