@@ -135,7 +135,7 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public async Task EventsGoToTheirBusesInOneScope()
+        public async Task EventsGoToTheirBuses()
         {
             var web = Bus(DomainQueues.BelsariaWebBusName, Record, r => r.Map<LocalEvent>(DomainQueues.BelsariaWebBusName));
             var issues = Bus(DomainQueues.IssuesWebBusName);
@@ -143,6 +143,7 @@ namespace Enterprise.Tests
             await web.Subscribe<IssueEvent>();
             await web.Subscribe<OutEvent>();
             var eventBus = new EventBus(new Lazy<IBus>(() => web), new Lazy<IBus>(() => common), new Lazy<IBus>(() => issues), new[] { new OutEventsCounter() });
+            // Rebus 8 refuses operations of two bus instances in one transaction scope, so each batch holds one kind.
             foreach (var batch in new[] { new IEvent[] { new LocalEvent() }, new IEvent[] { new IssueEvent() }, new IEvent[] { new OutEvent(), new OutEvent() } })
             {
                 eventBus.Send(batch);
@@ -157,7 +158,8 @@ namespace Enterprise.Tests
             }, Received(10));
 
             // A failure before the scope completes sends none of the batch.
-            Assert.Throws<InvalidOperationException>(() => eventBus.Send(new IEvent[] { new LocalEvent(), new OutEvent { Id = Guid.Empty } }));
+            var failed = Assert.Throws<InvalidOperationException>(() => eventBus.Send(new IEvent[] { new OutEvent(), new OutEvent { Id = Guid.Empty } }));
+            Assert.Equal("aggregation failed", failed.Message);
             eventBus.SendDeferLocal(new LocalEvent(), TimeSpan.FromSeconds(1));
             Thread.Sleep(300);
             Assert.Equal(10, received.Count);

@@ -32,9 +32,9 @@ namespace Belsaria.Model.Properties.Validators
             {
                 decVal = (decimal)propertyValue;
             }
-            else
+            else if (propertyValue != null)
             {
-                new System.NotSupportedException();
+                throw new System.NotSupportedException();
             }
 
             // Only one of val and decVal is set; the HasValue guard keeps the decimal comparison

@@ -23,7 +23,7 @@ namespace Belsaria.Model.Properties.Validators
         public IValidationError[] GetValidationErrors(object propertyValue, IPropertySettings settings, IPropertyEditorConfig config)
         {
             var result = new List<IValidationError>();
-            string value = (string)propertyValue;
+            string value = (string)propertyValue ?? string.Empty;
 
             if (settings.IsRequired && string.IsNullOrWhiteSpace(value))
             {
