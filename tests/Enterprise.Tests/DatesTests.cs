@@ -55,6 +55,8 @@ namespace Enterprise.Tests
                 Assert.IsType<DateTimeProvider>(ZonedDateTime.DateTimeProvider);
                 Assert.Equal(3.5, ZonedDateTime.Offset);
                 Assert.InRange((ZonedDateTime.Now - DateTime.UtcNow).TotalHours, 3.49, 3.51);
+                ICurrentDateTimeService current = unity.Resolve<CurrentDateTimeService>();
+                Assert.InRange((current.Now - DateTime.UtcNow).TotalHours, 3.49, 3.51);
                 Assert.Equal(new DateTime(2024, 1, 15, 8, 30, 0), new DateTime(2024, 1, 15, 12, 0, 0).ToUniversalDateTime());
                 Assert.Null(((DateTime?)null).ToUniversalDateTime());
             }
