@@ -35,33 +35,44 @@ namespace Microsoft.Practices.Unity.Configuration
         }
     }
 
-    public class ContainerElementCollection : ConfigurationElementCollection, IEnumerable<ContainerElement>
+    /// <summary>The repeated child elements named ElementName, in document order, keyed by Key.</summary>
+    public abstract class ElementCollection<T> : ConfigurationElementCollection, IEnumerable<T> where T : ConfigurationElement, new()
     {
         public override ConfigurationElementCollectionType CollectionType
         {
             get { return ConfigurationElementCollectionType.BasicMap; }
         }
 
+        protected override ConfigurationElement CreateNewElement()
+        {
+            return new T();
+        }
+
+        protected override object GetElementKey(ConfigurationElement element)
+        {
+            return Key((T)element);
+        }
+
+        protected abstract object Key(T element);
+
+        public new IEnumerator<T> GetEnumerator()
+        {
+            var elements = base.GetEnumerator();
+            while (elements.MoveNext())
+                yield return (T)elements.Current;
+        }
+    }
+
+    public class ContainerElementCollection : ElementCollection<ContainerElement>
+    {
         protected override string ElementName
         {
             get { return "container"; }
         }
 
-        protected override ConfigurationElement CreateNewElement()
+        protected override object Key(ContainerElement element)
         {
-            return new ContainerElement();
-        }
-
-        protected override object GetElementKey(ConfigurationElement element)
-        {
-            return ((ContainerElement)element).Name;
-        }
-
-        public new IEnumerator<ContainerElement> GetEnumerator()
-        {
-            var elements = base.GetEnumerator();
-            while (elements.MoveNext())
-                yield return (ContainerElement)elements.Current;
+            return element.Name;
         }
     }
 
@@ -80,34 +91,16 @@ namespace Microsoft.Practices.Unity.Configuration
         }
     }
 
-    public class RegisterElementCollection : ConfigurationElementCollection, IEnumerable<RegisterElement>
+    public class RegisterElementCollection : ElementCollection<RegisterElement>
     {
-        public override ConfigurationElementCollectionType CollectionType
-        {
-            get { return ConfigurationElementCollectionType.BasicMap; }
-        }
-
         protected override string ElementName
         {
             get { return "register"; }
         }
 
-        protected override ConfigurationElement CreateNewElement()
+        protected override object Key(RegisterElement element)
         {
-            return new RegisterElement();
-        }
-
-        protected override object GetElementKey(ConfigurationElement element)
-        {
-            var register = (RegisterElement)element;
-            return register.TypeName + ":" + register.Name;
-        }
-
-        public new IEnumerator<RegisterElement> GetEnumerator()
-        {
-            var elements = base.GetEnumerator();
-            while (elements.MoveNext())
-                yield return (RegisterElement)elements.Current;
+            return element.TypeName + ":" + element.Name;
         }
     }
 
