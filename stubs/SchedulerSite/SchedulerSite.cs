@@ -125,15 +125,18 @@ namespace SchedulerSite
                 return null;
             Interlocked.Increment(ref executeCalls);
             Console.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " Execute called: " + request.Url.AbsolutePath);
-            return new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
-                new XElement(Soap + "Body", new XElement(Service + "ExecuteResponse")))).ToString();
+            return Envelope(new XElement(Service + "ExecuteResponse"));
         }
 
         static string Fault(string message)
         {
+            return Envelope(new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", message)));
+        }
+
+        static string Envelope(XElement body)
+        {
             return new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
-                new XElement(Soap + "Body", new XElement(Soap + "Fault",
-                    new XElement("faultcode", "soap:Client"), new XElement("faultstring", message))))).ToString();
+                new XElement(Soap + "Body", body))).ToString();
         }
 
         /// <summary>
