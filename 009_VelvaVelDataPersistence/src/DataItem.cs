@@ -223,8 +223,10 @@ namespace VelvaVel.Data.Persistence
 
         internal void RejectChanges()
         {
+            // The default in-memory row keeps no originals of its own, so the kept ones are written
+            // back first; a System.Data row then rejects to its own.
+            if (originals != null) foreach (var fieldName in originals.Keys.ToList()) UndoChange(fieldName);
             row.RejectChanges();
-            if (originals != null) originals.Clear();
         }
         
         internal bool HasChanges => (originals != null && originals.Count > 0);

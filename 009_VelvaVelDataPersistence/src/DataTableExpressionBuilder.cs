@@ -72,8 +72,6 @@ namespace VelvaVel.Data.Persistence
         {
             {Operator.Exponentiation, 11},
 
-            {Operator.Not, 9},
-
             {Operator.GreaterThanOrEqual, 8},
             {Operator.LessThanOrEqual, 8},
             {Operator.Equals, 8},
@@ -86,6 +84,9 @@ namespace VelvaVel.Data.Persistence
 
             {Operator.Add, 9},
             {Operator.Subtract, 9},
+
+            // NOT applies to the whole comparison: "NOT Qty > 10" is "NOT (Qty > 10)".
+            {Operator.Not, 6},
 
             {Operator.And, 5},
 

@@ -1,6 +1,7 @@
 // Stand-in for Unity 2/3's lifetime managers: the LifetimeManager base that the project subclasses,
 // and ContainerControlledLifetimeManager, one instance per container, disposed with it.
 using System;
+using System.Threading;
 using Microsoft.Practices.ObjectBuilder2;
 
 namespace Microsoft.Practices.Unity
@@ -14,18 +15,34 @@ namespace Microsoft.Practices.Unity
         public abstract void RemoveValue();
     }
 
+    /// <summary>
+    /// A GetValue that finds no value keeps the lock until SetValue stores the new one (or the failed
+    /// build releases it), so threads that resolve together get one instance.
+    /// </summary>
     public class ContainerControlledLifetimeManager : LifetimeManager, IDisposable
     {
+        private readonly object sync = new object();
         private object value;
 
         public override object GetValue()
         {
-            return value;
+            Monitor.Enter(sync);
+            var result = value;
+            if (result != null)
+                Monitor.Exit(sync);
+            return result;
         }
 
         public override void SetValue(object newValue)
         {
             value = newValue;
+            Release();
+        }
+
+        internal void Release()
+        {
+            if (Monitor.IsEntered(sync))
+                Monitor.Exit(sync);
         }
 
         /// <summary>Disposes the held instance.</summary>

@@ -50,6 +50,19 @@ namespace Enterprise.Tests
         public void Dispose() => Disposed = true;
     }
 
+    /// <summary>A singleton slow to build, whose first build fails.</summary>
+    public class SlowItem : IItem
+    {
+        public static int Built;
+
+        public SlowItem()
+        {
+            if (Interlocked.Increment(ref Built) == 1)
+                throw new InvalidOperationException();
+            Thread.Sleep(300);
+        }
+    }
+
     /// <summary>A factory method as the web application writes them.</summary>
     public class ItemFactoryMethod : FactoryMethod<IItem, Item>
     {
@@ -150,6 +163,18 @@ namespace Enterprise.Tests
             Assert.Same(unity, item.Container);
             Assert.Same(item, factoryMethod.Create());
             Assert.Same(item, unity.Resolve<IItem>());
+        }
+
+        [Fact]
+        public void SingletonIsBuiltOnceWhenThreadsResolveItTogetherAndAfterAFailedBuild()
+        {
+            var unity = new Bootstrapper().Unity;
+            unity.RegisterType<IItem, SlowItem>(new ContainerControlledLifetimeManager());
+            Assert.Throws<ResolutionFailedException>(() => Task.Factory.StartNew(() => unity.Resolve<IItem>(), TaskCreationOptions.LongRunning).GetAwaiter().GetResult());
+            var resolves = Enumerable.Range(0, 4).Select(_ => Task.Factory.StartNew(() => unity.Resolve<IItem>(), TaskCreationOptions.LongRunning)).ToArray();
+            Assert.True(Task.WaitAll(resolves, 5000));
+            Assert.Single(resolves.Select(resolve => resolve.Result).Distinct());
+            Assert.Equal(2, SlowItem.Built);
         }
 
         [Fact]

@@ -120,10 +120,10 @@ namespace Enterprise.Tests
         public void ObjectArraysKeepScalarItemTypesAndRefuseOthers()
         {
             var settings = JsonSerializerHelper.GetJsonSerializerSettings(TypeNameHandling.None);
-            var items = new object[] { 1, 2L, "a", 2.5m, true, Guid.NewGuid(), new DateTime(2024, 5, 1, 10, 30, 0), DayOfWeek.Friday };
+            var items = new object[] { 1, null, 2L, "a", 2.5m, true, Guid.NewGuid(), new DateTime(2024, 5, 1, 10, 30, 0), DayOfWeek.Friday };
             var read = JsonConvert.DeserializeObject<object[]>(JsonConvert.SerializeObject(items, settings), settings);
             Assert.Equal(items, read);
-            Assert.Equal(items.Select(item => item.GetType()), read.Select(item => item.GetType()));
+            Assert.Equal(items.Select(item => item?.GetType()), read.Select(item => item?.GetType()));
             var refused = Assert.Throws<JsonSerializationException>(() => JsonConvert.DeserializeObject<object[]>("[{\"$type\":\"System.Version\",\"value\":\"1.0\"}]", settings));
             Assert.Equal("Type 'System.Version' is not supported for array items.", refused.Message);
         }
@@ -162,6 +162,7 @@ namespace Enterprise.Tests
             Assert.Equal("Осталось 2 года", TimeDescriptor.FormatLeftTime(TimeSpan.FromDays(735)));
             Assert.Equal("Прошло 22 часа 1 минута", TimeDescriptor.FormatLeftTime(-new TimeSpan(22, 1, 0)));
             Assert.Equal("Осталось 0 минут", TimeDescriptor.FormatLeftTime(TimeSpan.Zero));
+            Assert.Equal("Осталось 1 час", TimeDescriptor.FormatLeftTime(TimeSpan.FromHours(1)));
         }
 
         static (int, TimeUnit) Pair(TimeDescriptor time) => (time.Value, time.Unit);

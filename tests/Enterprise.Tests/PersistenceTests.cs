@@ -184,6 +184,7 @@ namespace Enterprise.Tests
             Assert.Equal("Bolt,Nut", Names(table.Select("Qty * 2 - 1 >= 9")));
             Assert.Equal("Bolt,Gear", Names(table.Select("Qty < 2 OR Name = 'Bolt' AND NOT (Qty = 12)")));
             Assert.Equal("Bolt,Gear", Names(table.Select("NOT (Qty = 12)")));
+            Assert.Equal("Bolt,Gear", Names(table.Select("NOT Qty > 10")));
             Assert.Equal("Bolt", Names(table.Select("Note is null")));
             Assert.Equal("Bolt", Names(table.Select("Note IS NULL")));
             Assert.Equal("", Names(table.Select("Note = NULL")));
@@ -292,6 +293,7 @@ namespace Enterprise.Tests
             Assert.False(invoice.IsChanged("Title"));
             invoice.RejectChanges();
             Assert.False(invoice.HasChanges);
+            Assert.Equal(customer, invoice.CustomerUID);
 
             invoice.SetSubField(new[] { "Address", "City" }, "Riga");
             Assert.Equal("Riga", invoice.GetSubField("Address", "City"));

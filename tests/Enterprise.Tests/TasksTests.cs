@@ -79,6 +79,19 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void EveryTaskQueuedBackToBackRuns()
+        {
+            var scheduler = new LimitedConcurrencyLevelTaskScheduler(log, 1);
+            // Each task is queued as the one before ends, while its worker may be stopping. Polled,
+            // not waited: Task.Wait would run a stuck task inline.
+            for (var i = 0; i < 1000; i++)
+            {
+                var task = Task.Factory.StartNew(() => { }, CancellationToken.None, TaskCreationOptions.None, scheduler);
+                Assert.True(SpinWait.SpinUntil(() => task.IsCompleted, 5000), $"task {i} never ran");
+            }
+        }
+
+        [Fact]
         public void KeyedSchedulerRunsOneTaskPerKeyAndMergesOrDropsPendingDuplicates()
         {
             var scheduler = new KeyedLimitedConcurrencyLevelTaskScheduler(log, 4);

@@ -67,13 +67,22 @@ namespace Microsoft.Practices.ObjectBuilder2
         /// </summary>
         public object ExecuteBuildUp()
         {
-            int i = 0;
-            for (; i < strategies.Length && !BuildComplete; ++i)
-                strategies[i].PreBuildUp(this);
-            if (BuildComplete) --i;
-            for (--i; i >= 0; --i)
-                strategies[i].PostBuildUp(this);
-            return Existing;
+            try
+            {
+                int i = 0;
+                for (; i < strategies.Length && !BuildComplete; ++i)
+                    strategies[i].PreBuildUp(this);
+                if (BuildComplete) --i;
+                for (--i; i >= 0; --i)
+                    strategies[i].PostBuildUp(this);
+                return Existing;
+            }
+            catch
+            {
+                // A failed build stores no singleton, so it lets go of the lock the lifetime took.
+                (Policies.Get<ILifetimePolicy>(BuildKey) as ContainerControlledLifetimeManager)?.Release();
+                throw;
+            }
         }
 
         public IDependencyResolverPolicy GetOverriddenResolver(Type dependencyType)

@@ -16,8 +16,9 @@ namespace Belsaria.Json
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
-            // Steps into the wrapper object; an item that does not begin with a "$type" property
-            // is read as null.
+            // A null item is read as null; otherwise steps into the wrapper object, and an item
+            // that does not begin with a "$type" property is read as null.
+            if (reader.TokenType == JsonToken.Null) return null;
             reader.Read();
             if (((string)reader.Value) == "$type")
             {

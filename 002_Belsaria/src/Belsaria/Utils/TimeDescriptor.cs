@@ -303,7 +303,7 @@ namespace Belsaria.Utils
                     parts.Add(FormatDaysLeft(days));
                 }
             }
-            if (dif.TotalHours > 1 && i < timeParts)
+            if (dif.TotalHours >= 1 && i < timeParts)
             {
                 i++;
                 if (dif.Hours >= 1)

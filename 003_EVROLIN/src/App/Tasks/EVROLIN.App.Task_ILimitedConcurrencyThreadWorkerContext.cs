@@ -7,7 +7,11 @@ namespace EVROLIN.App.Tasks
     /// </summary>
     public interface ILimitedConcurrencyThreadWorkerContext
     {
-        Task TryGetNext();
+        /// <summary>
+        /// Returns null when no task can run, having stopped the worker under the same lock as
+        /// QueueTask, so a task queued meanwhile always finds a worker.
+        /// </summary>
+        Task TryGetNext(LimitedConcurrencyThreadWorker worker);
 
         void ExecuteTask(Task task);
 

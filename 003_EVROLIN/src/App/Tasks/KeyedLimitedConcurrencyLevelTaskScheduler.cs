@@ -113,7 +113,7 @@ namespace EVROLIN.App.Tasks
             }
 
             // Returning null while tasks are still pending makes TryGetNext yield null, so the
-            // worker stops. A blocked task then waits until the next QueueTask starts a worker.
+            // worker stops. A blocked task is then taken by the worker whose task frees its key.
             return null;
         }
 

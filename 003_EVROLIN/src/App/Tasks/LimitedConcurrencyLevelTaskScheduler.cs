@@ -33,14 +33,13 @@ namespace EVROLIN.App.Tasks
 
         protected override void QueueTask(Task task)
         {
+            // Both locks, so a worker that TryGetNext stops has either seen the task or left the list.
             lock (pendingTasks)
+            lock (workers)
             {
                 // Subclasses rely on TryAddTask being called with pendingTasks already locked.
                 TryAddTask(task);
-            }
 
-            lock (workers)
-            {
                 // A worker is only started when there are fewer than the limit; running workers
                 // drain the shared list.
                 if (workers.Count < maxDegreeOfParallelism)
@@ -98,21 +97,27 @@ namespace EVROLIN.App.Tasks
             }
         }
 
-        public Task TryGetNext()
+        public Task TryGetNext(LimitedConcurrencyThreadWorker worker)
         {
             lock (pendingTasks)
             {
                 if (pendingTasks.Count == 0)
                 {
+                    StopWorker(worker);
                     return null;
                 }
                 else
                 {
-                    // GetNext may return null while tasks remain when every task is blocked.
+                    // GetNext may return null while tasks remain when every task is blocked: the
+                    // worker stops, and the worker that frees the blocking key picks them up.
                     var result = GetNext()?.Value;
                     if(result != null)
                     {
                         pendingTasks.Remove(result);
+                    }
+                    else
+                    {
+                        StopWorker(worker);
                     }
                     return result;
                 }

@@ -4,8 +4,8 @@ using System.Threading.Tasks;
 namespace EVROLIN.App.Tasks
 {
     /// <summary>
-    /// Pulls tasks from the scheduler until none are runnable, then removes itself so QueueTask can
-    /// start a new worker.
+    /// Pulls tasks from the scheduler until none are runnable; the scheduler then removes it so
+    /// QueueTask can start a new worker.
     /// </summary>
     public class LimitedConcurrencyThreadWorker
     {
@@ -30,7 +30,8 @@ namespace EVROLIN.App.Tasks
             {
                 while (true)
                 {
-                    var task = context.TryGetNext();
+                    // A null task means the worker has already been stopped.
+                    var task = context.TryGetNext(this);
 
                     if (task != null)
                     {
@@ -38,9 +39,6 @@ namespace EVROLIN.App.Tasks
                     }
                     else
                     {
-                        // A task queued between the empty TryGetNext and StopWorker gets no new
-                        // worker until the next QueueTask.
-                        context.StopWorker(this);
                         return;
                     }
                 }
