@@ -34,23 +34,22 @@ namespace EVROLIN.Utils
             return dic;
         }
         
-        public static HashSet<T> AddRange<T>(this HashSet<T> hashSet, IEnumerable<T> values)
+        public static void AddRange<T>(this HashSet<T> hashSet, IEnumerable<T> values)
         {
             // Null values leave the set unchanged.
             if (values == null)
-                return hashSet;
+                return;
 
             if (hashSet == null)
             {
                 hashSet = values.ToHashSet();
-                return hashSet;
+                return;
             }
 
             foreach (var v in values)
             {
                 hashSet.Add(v);
             }
-            return hashSet;
         }
 
         /// <summary>

@@ -7,8 +7,8 @@ namespace Microsoft.Practices.Unity
     public class ResolutionFailedException : Exception
     {
         public ResolutionFailedException(Type typeRequested, string nameRequested, Exception innerException)
-            : base(string.Format("Resolution of the dependency failed, type = \"{0}\", name = \"{1}\".\nException is: {2} - {3}",
-                typeRequested, nameRequested ?? "(none)", innerException.GetType().Name, innerException.Message), innerException)
+            : base(string.Format("Could not resolve {0} named {1}: {2}: {3}",
+                typeRequested, nameRequested ?? "(default)", innerException.GetType().Name, innerException.Message), innerException)
         {
         }
     }

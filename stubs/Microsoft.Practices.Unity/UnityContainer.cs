@@ -133,7 +133,7 @@ namespace Microsoft.Practices.Unity
 
         internal IBuildPlanPolicy CreateBuildPlan(IBuilderContext context)
         {
-            var generationContext = new DynamicBuildPlanGenerationContext(context.BuildKey.Type);
+            var generationContext = new DynamicBuildPlanGenerationContext();
             new BuilderContext(this, BuildPlanStrategies.MakeStrategyChain(), context.PersistentPolicies, context.Policies,
                 context.BuildKey, generationContext, new ResolverOverride[0]).ExecuteBuildUp();
             return new DynamicMethodBuildPlan(generationContext.GetBuildMethod());

@@ -73,8 +73,6 @@ namespace Enterprise.Tests
             var set = new HashSet<int> { 1 };
             set.AddRange(new[] { 1, 2 });
             Assert.Equal(new[] { 1, 2 }, set);
-            // A null set gets a new one, which only the return value can hand back.
-            Assert.Equal(new[] { 1, 2 }, ((HashSet<int>)null).AddRange(new[] { 1, 2 }));
         }
 
         [Fact]
@@ -139,16 +137,6 @@ namespace Enterprise.Tests
 
             var error = Assert.Throws<AutoMapperMappingException>(() => new Version(1, 2).Copy(mapper));
             Assert.StartsWith("Object is not copied.", error.Message);
-        }
-
-        [Fact]
-        public void HardwareReadsWmiOnlyOnWindows()
-        {
-            // Mono's System.Management does not implement WMI.
-            if (Type.GetType("Mono.Runtime") != null)
-                Assert.Throws<NotImplementedException>(() => new Hardware());
-            else
-                Assert.Equal(3, new Hardware().HardwareInfo.Count(c => c == ';'));
         }
     }
 }

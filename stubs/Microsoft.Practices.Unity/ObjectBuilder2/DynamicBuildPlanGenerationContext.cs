@@ -11,13 +11,10 @@ namespace Microsoft.Practices.ObjectBuilder2
     {
         private readonly List<Expression> buildPlanCode = new List<Expression>();
 
-        public DynamicBuildPlanGenerationContext(Type typeToBuild)
+        public DynamicBuildPlanGenerationContext()
         {
-            TypeToBuild = typeToBuild;
             ContextParameter = Expression.Parameter(typeof(IBuilderContext), "context");
         }
-
-        public Type TypeToBuild { get; private set; }
 
         public ParameterExpression ContextParameter { get; private set; }
 

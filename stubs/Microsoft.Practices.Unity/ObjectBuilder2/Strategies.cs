@@ -82,7 +82,7 @@ namespace Microsoft.Practices.ObjectBuilder2
                 : type.GetConstructors().OrderByDescending(c => c.GetParameters().Length).FirstOrDefault();
             Expression create = constructor == null
                 ? (Expression)Expression.Throw(Expression.Constant(new InvalidOperationException(string.Format(
-                    "The type {0} cannot be constructed. Are you missing a type mapping?", type))))
+                    "No constructor of {0} can be called, and no mapping points it at a type that has one.", type))))
                 : Expression.Assign(existing, Expression.Convert(Expression.New(constructor, constructor.GetParameters()
                     .Select(p => Resolve(generationContext, p.ParameterType))), typeof(object)));
             generationContext.AddToBuildPlan(Expression.IfThen(Expression.Equal(existing, Expression.Constant(null)), create));
