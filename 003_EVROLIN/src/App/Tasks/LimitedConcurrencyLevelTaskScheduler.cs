@@ -33,7 +33,8 @@ namespace EVROLIN.App.Tasks
 
         protected override void QueueTask(Task task)
         {
-            // Both locks, so a worker that TryGetNext stops has either seen the task or left the list.
+            // TryGetNext stops a worker under the pendingTasks lock too, so a stopped worker has
+            // either seen the task or already left the list.
             lock (pendingTasks)
             lock (workers)
             {
