@@ -70,10 +70,12 @@ namespace EVROLIN.Scheduler
                 // an error.
                 if (e.Status == WebExceptionStatus.ProtocolError)
                 {
-                    var response = e.Response as HttpWebResponse;
-                    // not found page - ok
-                    if (response != null && response.StatusCode == HttpStatusCode.NotFound)
-                        return false;
+                    using (var response = e.Response as HttpWebResponse)
+                    {
+                        // not found page - ok
+                        if (response != null && response.StatusCode == HttpStatusCode.NotFound)
+                            return false;
+                    }
                 }
                 Program.log.Error(url, e);
                 return false;
