@@ -104,6 +104,7 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "Минимальная длина текста: 3 Название реквизита \"N\"" }, Errors(PropertyType.Html, "<b>a</b> b", min: 3));
             Assert.Equal(new[] { required }, Errors(PropertyType.Directory, new Guid[0], true));
             Assert.Empty(Errors(PropertyType.Directory, new[] { Guid.NewGuid() }, true));
+            Assert.Empty(Errors(PropertyType.Directory, Guid.NewGuid(), true));
         }
 
         [Fact]

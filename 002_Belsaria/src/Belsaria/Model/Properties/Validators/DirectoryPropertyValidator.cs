@@ -17,7 +17,7 @@ namespace Belsaria.Model.Properties.Validators
         {
             var result = new List<IValidationError>();
 
-            var isListOfIds = false;
+            var isListOfIds = propertyValue is Guid;
             var guids = propertyValue as IEnumerable<Guid>;
             if (guids != null)
             {
