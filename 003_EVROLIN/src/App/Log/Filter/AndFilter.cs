@@ -51,8 +51,9 @@ namespace EVROLIN.App.Log.Filter
             else
             {
                 // The combine returned Neutral or Deny
-                // return this as AndFilter returns false on Neutral
-                return rep;
+                // return this as AndFilter returns false on Neutral; when matches are
+                // denied, a non-matching event passes on as Neutral
+                return AcceptOnMatch ? rep : FilterDecision.Neutral;
             }
         }
 
