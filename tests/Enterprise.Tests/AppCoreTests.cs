@@ -416,6 +416,7 @@ namespace Enterprise.Tests
                 unity.RegisterInstance<Guid?>("correlationId", correlationId);
                 Assert.Equal(correlationId, service.GetRequestId());
             }
+            Assert.Null(service.GetRequestId());
 
             HttpContext.Current = NewRequest();
             var requestId = service.SetRequestId();

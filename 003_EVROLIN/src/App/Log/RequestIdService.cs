@@ -32,7 +32,7 @@ namespace EVROLIN.App.Log
                 }
             }
 
-            if (ServiceContext.Current.Unity != null)
+            if (ServiceContext.Current != null && ServiceContext.Current.Unity != null)
             {
                 requestId = ServiceContext.Current.Unity.TryResolve<Guid?>("correlationId");
             }
