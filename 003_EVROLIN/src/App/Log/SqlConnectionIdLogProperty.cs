@@ -38,9 +38,11 @@ namespace EVROLIN.App.Log
                 {
                     var connection = (transaction.DbConnection as System.Data.SqlClient.SqlConnection);
 
-                    // A transaction whose DbConnection is not a SqlConnection makes this line
-                    // throw NullReferenceException.
-                    return $"{connection.ClientConnectionId} {connection.GetHashCode()}";
+                    // A transaction whose DbConnection is not a SqlConnection renders as empty.
+                    if (connection != null)
+                    {
+                        return $"{connection.ClientConnectionId} {connection.GetHashCode()}";
+                    }
 
                 }
             } else return this.key;
