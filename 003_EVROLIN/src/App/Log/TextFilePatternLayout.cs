@@ -47,7 +47,10 @@ namespace EVROLIN.App.Log
                 // call would throw.
                 foreach (Exception loaderException in reflectionTypeLoadException.LoaderExceptions)
                 {
-                    exceptionText.AppendLine(GetExceptionText(loaderException));
+                    if (loaderException != null)
+                    {
+                        exceptionText.AppendLine(GetExceptionText(loaderException));
+                    }
                 }
             }
 
