@@ -153,7 +153,7 @@ namespace EVROLIN.App.ServerObjects
         public void RemoveTable(string tableName)
         {
             // The key must be lowered, since the cache only holds lower-case keys.
-            tables.Remove(tableName);
+            tables.Remove(tableName.ToLower());
         }
 
         /// <summary>
