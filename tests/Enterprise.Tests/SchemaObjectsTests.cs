@@ -92,6 +92,9 @@ namespace Enterprise.Tests
             connection.Connect(TransactionsTests.ConnectionString);
             try
             {
+                connection.BeginTransaction();
+                connection.CommitTransaction();
+                Assert.Equal(0, connection.TransactionDepth);
                 var database = connection.GetDatabase();
                 var parent = database.NewTable("Parents_" + suffix);
                 parent.NewColumn("Id", database.Int(), false);

@@ -70,9 +70,10 @@ namespace EVROLIN.App.ServerObjects
         /// </summary>
         public void RollBackTransaction()
         {
-            // The reference is kept after rollback or commit, so later commands still get the
-            // finished transaction until Disconnect.
+            // The reference is cleared after rollback or commit, so later commands do not get the
+            // finished transaction.
             transaction.Rollback();
+            transaction = default(Tran);
         }
         /// <summary>
         /// Выполнить подтверждение транзакции
@@ -80,6 +81,7 @@ namespace EVROLIN.App.ServerObjects
         public void CommitTransaction()
         {
             transaction.Commit();
+            transaction = default(Tran);
         }
         /// <summary>
         /// Выполнить разъединение
