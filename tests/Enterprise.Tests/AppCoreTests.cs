@@ -201,6 +201,7 @@ namespace Enterprise.Tests
                 Assert.NotSame(perCall, Task.Run(() => unity.Resolve<Item>("call")).Result);
             }
             Assert.True(perCall.Disposed);
+            Assert.NotSame(perCall, unity.Resolve<Item>("call"));
 
             unity.RegisterType<Item>("context", new ServiceContextLifetimeManager("item"));
             using (new ServiceContext(null, unity).Set())

@@ -75,6 +75,7 @@ namespace EVROLIN.App.Unity
 						disposableItem.Dispose();
 					}
 				}
+				items.Clear();
 			}
 		}
 	}

@@ -8,7 +8,7 @@ namespace EVROLIN.App.Unity
 	public class SoleThreadScope : IDisposable
 	{
 		/// <summary>
-		/// Disposes the values in the current call context but leaves them in the dictionary.
+		/// Disposes the values in the current call context and removes them from the dictionary.
 		/// </summary>
 		public void Dispose()
 		{
