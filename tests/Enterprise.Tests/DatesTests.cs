@@ -96,6 +96,9 @@ namespace Enterprise.Tests
             var month = new NullableDates { PeriodType = DatePeriodTypes.CurrentMonth };
             month.SetDatesByPeriodNullable();
             Assert.Equal("2024-05-01 2024-05-31", Text(month.StartDate) + " " + Text(month.EndDate));
+            var sliding = new NullableDates { PeriodType = DatePeriodTypes.SlidingRange };
+            sliding.SetDatesByPeriodNullable();
+            Assert.Equal(" ", Text(sliding.StartDate) + " " + Text(sliding.EndDate));
         }
 
         [Fact]

@@ -51,8 +51,8 @@ namespace EVROLIN.App.Utils.DateTimeUtils
                 SlidingPeriodEnd = reportDates.SlidingPeriodEnd
             };
             c.SetDatesByPeriod();
-            reportDates.StartDate = c.StartDate;
-            reportDates.EndDate = c.EndDate;
+            reportDates.StartDate = reportDates.StartDate == null && c.StartDate == DateTime.MinValue ? null : (DateTime?)c.StartDate;
+            reportDates.EndDate = reportDates.EndDate == null && c.EndDate == DateTime.MinValue ? null : (DateTime?)c.EndDate;
         }
 
         /// <summary>
