@@ -116,7 +116,7 @@ namespace EVROLIN.Serilog
 
 				// Defaults the loader falls back to: 50 MB is 50 * 1048576 = 52428800 bytes, and
 				// 10 retained files.
-				var log4NetConfigLoader = new Log4NetConfigLoader(GetAppPath(), log4netConfigPath, Path.Combine(GetAppPath(), defaultLogPath), Path.Combine(GetAppPath(), defaultErrorLogPath), defaultFileSizeLimitMegaBytes * 1048576, defaultRetainedFileCountLimit);
+				var log4NetConfigLoader = new Log4NetConfigLoader(GetAppPath(), log4netConfigPath, Path.Combine(GetAppPath(), defaultLogPath.TrimStart('/')), Path.Combine(GetAppPath(), defaultErrorLogPath.TrimStart('/')), defaultFileSizeLimitMegaBytes * 1048576, defaultRetainedFileCountLimit);
 
 				log4NetConfigLoader.LoadParameters();
 
