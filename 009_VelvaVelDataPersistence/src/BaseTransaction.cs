@@ -227,9 +227,9 @@ namespace VelvaVel.Data.Persistence
         public static bool IsCommitTimeoutException(Exception exception)
         {
             var sqlException = exception as SqlException;
-            // ErrorCode is the HRESULT of the exception, so every SqlException shares this value;
-            // any SqlException from Commit therefore counts as a commit timeout.
-            return sqlException != null && sqlException.ErrorCode == -2146232060;
+            // Number -2 is the error number SqlClient reports for a client-side timeout;
+            // any other SqlException from Commit is not treated as a commit timeout.
+            return sqlException != null && sqlException.Number == -2;
         }
     }
 }
