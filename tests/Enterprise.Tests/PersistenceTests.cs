@@ -201,6 +201,10 @@ namespace Enterprise.Tests
             Assert.Equal("Gear,Bolt,Nut", Names(table.Select(null, "Qty")));
             Assert.Equal("Bolt,Nut,Gear", Names(table.Select("Qty < 20", "Note, Name DESC")));
             Assert.Equal("Nut", table.FindByKey(Id(2).ToString())["Name"]);
+            var keyless = table.NewRow();
+            table.Rows.Add(keyless);
+            keyless.Delete();
+            Assert.Equal(3, table.Rows.Count);
 
             var view = table.CreateView();
             view.RowFilter = "Qty > 1";

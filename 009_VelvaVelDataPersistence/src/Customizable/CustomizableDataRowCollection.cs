@@ -67,8 +67,9 @@ namespace VelvaVel.Data.Persistence.Customizable
         public virtual void RemoveRow(CustomizableDataRow dataRow)
         {
             rows.Remove(dataRow);
-            // Throws if the row's Key is null.
-            keyedRows.Remove(dataRow.Key);
+            // Rows with a null Key are not in the lookup.
+            if (dataRow.Key != null)
+                keyedRows.Remove(dataRow.Key);
             OnChanged(this, EventArgs.Empty);
         }
 
