@@ -84,7 +84,7 @@ namespace VelvaVel.Data.Persistence
 
         /// <summary>
         /// Reads every *.xml file in the folder; each objectMap gives a class, and each of its
-        /// child nodes gives a field.
+        /// child elements gives a field.
         /// </summary>
         private void LoadDataMapping(string folder)
         {
@@ -106,10 +106,11 @@ namespace VelvaVel.Data.Persistence
                     XmlAttribute parentAttribute = node.Attributes["parent"];
                     omap.ParentName = (parentAttribute == null ? null : parentAttribute.Value);
 
-                    // Every child node is taken as a field mapping, so any extra element type
+                    // Every child element is taken as a field mapping, so any extra element type
                     // under objectMap must also carry field and column.
                     foreach (XmlNode childNode in node.ChildNodes)
                     {
+                        if (childNode.NodeType != XmlNodeType.Element) continue;
                         FieldMapping fmap = new FieldMapping();
                         fmap.FieldName = childNode.Attributes["field"].Value;
                         fmap.ColumnName = childNode.Attributes["column"].Value;
