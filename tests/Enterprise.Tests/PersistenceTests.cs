@@ -115,14 +115,16 @@ namespace Enterprise.Tests
                 + "ORDER BY Invoices1_Documents.num DESC , Customers1_Customers.name ",
                 Sql(new SqlQueryBuilder1().BuildSelectQuery(invoices, filter, sort, ref parameters)));
             Assert.Equal(new[] { "Bill", "%Ac", "%Ac%", "Ac%", "1", "2", "Acme" }, parameters.Values);
+            Assert.DoesNotContain("WHERE", new SqlQueryBuilder1().BuildSelectQuery(named, sp.NewFilter(FilterOp.And), null, ref parameters));
 
             PersistenceConfig.Current.SoftDelete = true;
+            var softDeleted = Sql(new SqlQueryBuilder1().BuildSelectQuery(invoices, filter, sort, ref parameters));
             Assert.EndsWith("IS NOT NULL ))) AND (Invoices1_Documents. [deleted] <> 1 OR Invoices1_Documents. [deleted] IS NULL ) "
                 + "AND (Customers1_Customers. [deleted] <> 1 OR Customers1_Customers. [deleted] IS NULL ) "
                 + "AND (Payments1_Payments. [deleted] <> 1 OR Payments1_Payments. [deleted] IS NULL ) "
-                + "AND (Payments2_Payments. [deleted] <> 1 OR Payments2_Payments. [deleted] IS NULL ) "
-                + "ORDER BY Invoices1_Documents.num DESC , Customers1_Customers.name ",
-                Sql(new SqlQueryBuilder1().BuildSelectQuery(invoices, filter, sort, ref parameters)));
+                + "ORDER BY Invoices1_Documents.num DESC , Customers1_Customers.name ", softDeleted);
+            Assert.Contains("LEFT OUTER JOIN Payments AS Payments2_Payments ON Invoices1_Documents.ID = Payments2_Payments.invoice_uid "
+                + "AND (Payments2_Payments. [deleted] <> 1 OR Payments2_Payments. [deleted] IS NULL) WHERE", softDeleted);
 
             parameters = new Dictionary<string, string>();
             var id = Guid.NewGuid().ToString();

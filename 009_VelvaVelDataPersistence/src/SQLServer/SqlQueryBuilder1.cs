@@ -181,6 +181,24 @@ namespace VelvaVel.Data.Persistence.SQLServer
                         joinStatement.Append(jq1.TableAlias);
                         joinStatement.Append(pk);
 
+                        // A left-joined row marked deleted is left out in the ON clause, so only
+                        // the joined side is hidden and the parent row is kept. The deleted flag
+                        // lives in the first table, so this applies when the join is on that table.
+                        if (leftJoin && PersistenceConfig.Current.SoftDelete && tableName == query.ObjectMappings[0].TableName)
+                        {
+                            joinStatement.Append(" AND (");
+                            joinStatement.Append(jq1.TableAlias);
+                            joinStatement.Append(tableName);
+                            joinStatement.Append(".");
+                            joinStatement.Append(DELETED);
+                            joinStatement.Append(" <> 1 OR ");
+                            joinStatement.Append(jq1.TableAlias);
+                            joinStatement.Append(tableName);
+                            joinStatement.Append(".");
+                            joinStatement.Append(DELETED);
+                            joinStatement.Append(" IS NULL)");
+                        }
+
                         joinedTables.Add(tableName);
                     }
 
@@ -386,10 +404,14 @@ namespace VelvaVel.Data.Persistence.SQLServer
                     startAndFilter = true;
                 }
                 // With soft delete on, rows marked deleted are hidden for the root and every
-                // joined query. Without it, a filter that renders empty leaves a bare WHERE.
+                // joined query. Without it, a filter that renders empty leaves no WHERE clause.
                 if (PersistenceConfig.Current.SoftDelete)
                 {
                     AddDeletedFilter(query, startAndFilter);
+                }
+                else if (!startAndFilter)
+                {
+                    whereStatement.Length = 0;
                 }
             }
             else
@@ -463,7 +485,8 @@ namespace VelvaVel.Data.Persistence.SQLServer
         }
 
         /// <summary>
-        /// Appends, for this query and, recursively, all of its joins, a condition that keeps rows
+        /// Appends, for this query and, recursively, the joins present in the SELECT, a condition
+        /// that keeps rows (for a left join on its first table it is placed in its ON clause instead)
         /// whose deleted flag is not 1, and also rows where it is NULL, since SQL treats NULL
         /// &lt;&gt; 1 as unknown. CTE queries are skipped because their rows have no such column.
         /// </summary>
@@ -472,27 +495,34 @@ namespace VelvaVel.Data.Persistence.SQLServer
             if (query is CTE.CTEQuery)
                 return;
 
-            if (addAnd)
+            var leftJoin = query as ILeftJoinQuery;
+            if (leftJoin == null || dataMapping.GetTableForField(leftJoin.ObjectClass, leftJoin.FKey) != query.ObjectMappings[0].TableName)
             {
-                whereStatement.Append(" AND ");
-            }
+                if (addAnd)
+                {
+                    whereStatement.Append(" AND ");
+                }
 
-            whereStatement.Append(" (");
-            whereStatement.Append(query.TableAlias);
-            whereStatement.Append(query.ObjectMappings[0].TableName);
-            whereStatement.Append(".");
-            whereStatement.Append(DELETED);
-            whereStatement.Append(" <> 1 ");
-            whereStatement.Append(" OR ");
-            whereStatement.Append(query.TableAlias);
-            whereStatement.Append(query.ObjectMappings[0].TableName);
-            whereStatement.Append(".");
-            whereStatement.Append(DELETED);
-            whereStatement.Append(" IS NULL ");
-            whereStatement.Append(") ");
-            foreach (IQuery iq in query.InnerJoins)
+                whereStatement.Append(" (");
+                whereStatement.Append(query.TableAlias);
+                whereStatement.Append(query.ObjectMappings[0].TableName);
+                whereStatement.Append(".");
+                whereStatement.Append(DELETED);
+                whereStatement.Append(" <> 1 ");
+                whereStatement.Append(" OR ");
+                whereStatement.Append(query.TableAlias);
+                whereStatement.Append(query.ObjectMappings[0].TableName);
+                whereStatement.Append(".");
+                whereStatement.Append(DELETED);
+                whereStatement.Append(" IS NULL ");
+                whereStatement.Append(") ");
+            }
+            if (!(query is IJoinQuery))
             {
-                AddDeletedFilter(iq, true);
+                foreach (IQuery iq in query.InnerJoins)
+                {
+                    AddDeletedFilter(iq, true);
+                }
             }
             foreach (IQuery iq in query.Joins)
             {
