@@ -137,6 +137,10 @@ namespace VelvaVel.Data.Persistence.SQLServer
             set
             {
                 transaction = value;
+                // Objects inserted by a committed transaction are saved, so a later rollback leaves
+                // them as they are.
+                if (value != null)
+                    value.OnCommitEnd += (sender, e) => createdObjects.Clear();
             }
         }
         #endregion
@@ -345,6 +349,7 @@ namespace VelvaVel.Data.Persistence.SQLServer
         {
             foreach (PersistentObject obj in this.createdObjects)
                 obj.SetNew(true);
+            this.createdObjects.Clear();
         }
 
         public void Note(string note)
