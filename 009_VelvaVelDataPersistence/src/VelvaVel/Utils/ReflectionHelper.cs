@@ -14,7 +14,7 @@ namespace VelvaVel.Utils
             string assembly_name=split_assembly_type_name[0].Trim();
             string type_name=split_assembly_type_name[1].Trim();
 
-            var instance = Activator.CreateInstance(type_name, assembly_name);
+            var instance = Activator.CreateInstance(assembly_name, type_name);
             return instance != null ? instance.Unwrap() : null;
         }
     }
