@@ -150,10 +150,10 @@ namespace VelvaVel.Data.Persistence.Versioned
 
         public void CommitChanges()
         {
-            // A deleted row that was never committed has no snapshot row, so this path assumes the
-            // row came from the snapshot.
+            // A deleted row that was never committed has no snapshot row, so there is nothing to
+            // delete from the snapshot.
             if (IsDeleted)
-                snapshotDataRow.Delete();
+                snapshotDataRow?.Delete();
             else if (IsChanged)
             {
                 if (IsNew)
