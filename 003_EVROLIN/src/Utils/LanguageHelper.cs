@@ -24,9 +24,9 @@ namespace EVROLIN.Utils
 
         static Dictionary<string, string> CurrencySymbolByCulture = new Dictionary<string, string>
         {
-            { "ru", RU_Currency }, {"ru-RU", RU_Currency},
-            { "en", EN_Currency }, {"en-US", EN_Currency},
-            { "cs", CS_Currency}, { "cs-CZ", CS_Currency}
+            { RU, RU_Currency }, {RU_FULL, RU_Currency},
+            { EN, EN_Currency }, {EN_FULL, EN_Currency},
+            { CS, CS_Currency}, { CS_FULL, CS_Currency}
         };
 
         /// <summary>

@@ -19,12 +19,12 @@ namespace EVROLIN.modules
         
         static Dictionary<string, int> defaultDeferredTasksConcurrencyByName = new Dictionary<string, int>
         { 
-            { "CubeTaskScheduler", DefaultDeferredTasksConcurrency } 
+            { DeferredTasksModule.CubeTaskSchedulerName, DefaultDeferredTasksConcurrency } 
         };
 
         static Dictionary<string, string> deferredTasksConcurrencyConfigByName = new Dictionary<string, string>
         {
-            { "CubeTaskScheduler", CubeTaskSchedulerDeferredTasksConcurrencyConfigName }
+            { DeferredTasksModule.CubeTaskSchedulerName, CubeTaskSchedulerDeferredTasksConcurrencyConfigName }
         };
                 
         /// <summary>

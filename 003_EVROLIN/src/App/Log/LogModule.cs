@@ -27,20 +27,20 @@ namespace EVROLIN.App.Log
             {
                 LogManager.OnConfigureLog4Net = () =>
                 {
-                    // Runs later, on the first log4net logger request, so "ClientConnectionId"
+                    // Runs later, on the first log4net logger request, so "ClientConfigPath"
                     // must be resolvable in the container by then.
                     var configPath = unity.Resolve<string>("ClientConfigPath");
-                    var configFileName = Path.Combine(System.IO.Path.GetDirectoryName(configPath), @"log4net.config");
+                    var configFileName = Path.Combine(System.IO.Path.GetDirectoryName(configPath), LogManager.log4NetConfigFileName);
                     XmlConfigurator.ConfigureAndWatch(new FileInfo(configFileName));
                 };
 
                 // These objects are rendered through ToString each time an event is written, so
                 // their values reflect the request or transaction at logging time.
-                GlobalContext.Properties["RequestUrl"] = new RequestUrlLogProperty();
-                GlobalContext.Properties["AppDomainId"] = new AppDomainIdLogProperty();
-                GlobalContext.Properties["IsClientConnected"] = new IsClientConnectedLogProperty();
-                GlobalContext.Properties["SqlConnectionId"] = new SqlConnectionIdLogProperty();
-                GlobalContext.Properties["TransactionId"] = new TransactionIdLogProperty();
+                GlobalContext.Properties[LogProperty.RequestUrl] = new RequestUrlLogProperty();
+                GlobalContext.Properties[LogProperty.AppDomainId] = new AppDomainIdLogProperty();
+                GlobalContext.Properties[LogProperty.IsClientConnected] = new IsClientConnectedLogProperty();
+                GlobalContext.Properties[LogProperty.SqlConnectionId] = new SqlConnectionIdLogProperty();
+                GlobalContext.Properties[LogProperty.TransactionId] = new TransactionIdLogProperty();
             }
         }
 

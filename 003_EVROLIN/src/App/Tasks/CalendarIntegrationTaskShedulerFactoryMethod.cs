@@ -20,7 +20,7 @@ namespace EVROLIN.App.Tasks
         public TaskScheduler Resolve(int? maxDegreeOfParallelism = null, string name = null)
         {
             return InvokeResolve(
-                name?? "CalendarIntegrationScheduler",
+                name?? DeferredTasksModule.CalendarIntegrationTaskSchedulerName,
                 container => 
                     new KeyedLimitedConcurrencyLevelTaskScheduler(container.Resolve<log4net.ILog>(), CalendarIntegrationTaskShedulerFactoryMethod.maxDegreeOfParallelism));
         }

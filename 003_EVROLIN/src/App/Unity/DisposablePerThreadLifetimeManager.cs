@@ -5,10 +5,10 @@ namespace EVROLIN.App.Unity
 	public class DisposablePerThreadLifetimeManager : ManualControlledLifetimeManager
 	{
 		/// <summary>
-		/// Must stay equal to DisposablePerThreadLifetimeItemsProvider.ItemsKey, since both name
-		/// the same CallContext slot.
+		/// The same as DisposablePerThreadLifetimeItemsProvider.ItemsKey, since both name the same
+		/// CallContext slot.
 		/// </summary>
-		public const string ItemsKey = "DisposablePerThreadLifetimeItems";
+		public const string ItemsKey = DisposablePerThreadLifetimeItemsProvider.ItemsKey;
 
 		public DisposablePerThreadLifetimeManager(NamedTypeBuildKey buildKey)
 			: base(buildKey, new DisposablePerThreadLifetimeItemsProvider())
