@@ -65,8 +65,8 @@ namespace EVROLIN.App
         { 
             // The container registered under the name "SoleThread" is the parent, so background
             // work gets its own child scope rather than sharing this context's container.
-            IUnityContainer itsUnity = this.Unity.Resolve<IUnityContainer>("SoleThread").CreateChildContainer();
-            return new ServiceContext(this.App, itsUnity);
+            IUnityContainer childContainer = this.Unity.Resolve<IUnityContainer>("SoleThread").CreateChildContainer();
+            return new ServiceContext(this.App, childContainer);
         }
 
         /// <summary>

@@ -159,7 +159,7 @@ namespace EVROLIN.App
                 // Scopes are disposed in reverse order, so the activity, host context and thread
                 // scope end before the previous service context is restored.
                 using (ServiceContextScope soleContextScope = soleThreadContext.Set())
-                using (SoleThreadScope ust = new SoleThreadScope())
+                using (new SoleThreadScope())
                 using (TransactionHostContext hostContext = new TransactionHostContext(principal))
                 using (new EtwActivityScope(relatedActivityId))
                 {
@@ -189,7 +189,7 @@ namespace EVROLIN.App
             {
                 // соваем требуемые контексты выполнения потока
                 using (ServiceContextScope soleContextScope = soleThreadContext.Set())
-                using (SoleThreadScope ust = new SoleThreadScope())
+                using (new SoleThreadScope())
                 using (TransactionHostContext hostContext = new TransactionHostContext(principal))
                 using (new EtwActivityScope(relatedActivityId))
                 {
@@ -218,7 +218,7 @@ namespace EVROLIN.App
             {
                 // соваем требуемые контексты выполнения потока
                 using (ServiceContextScope soleContextScope = soleThreadContext.Set())
-                using (SoleThreadScope ust = new SoleThreadScope())
+                using (new SoleThreadScope())
                 using (TransactionHostContext hostContext = new TransactionHostContext(principal))
                 using (new EtwActivityScope(relatedActivityId))
                 {

@@ -106,7 +106,7 @@ namespace EVROLIN.Utils
             // Named values are applied first so that positional values fill only the parameters
             // still unassigned, in declaration order.
             foreach (var av in argVals.Where(av => av.Key != null).ToList()) {
-                var ai = argInfos.FirstOrDefault(ai0 => (ai0.Name.ToLower() == av.Key) || (ai0.Alias == av.Key));
+                var ai = argInfos.FirstOrDefault(candidate => (candidate.Name.ToLower() == av.Key) || (candidate.Alias == av.Key));
                 if (ai == null) throw new Exception(string.Format(LanguageHelper.Select("Параметр '{0}' не найден.", "Parameter '{0}' not found."), av.Key));
                 if (ai.isAssigned) {
                     throw new Exception(string.Format(LanguageHelper.Select("Параметр '{0}' дублируется.", "Double parameter '{0}'."), av.Key));
@@ -115,16 +115,16 @@ namespace EVROLIN.Utils
                 ai.isAssigned = true;
             }
             // Example: for (a, b, c) and "-b 1 x y", b gets "1", then a gets "x" and c gets "y".
-            var argVals2 = argVals.Where(av => av.Key == null).ToList();
-            var argInfos2 = argInfos.Where(ai => !ai.isAssigned).ToList();
+            var positionalValues = argVals.Where(av => av.Key == null).ToList();
+            var unassignedArgInfos = argInfos.Where(ai => !ai.isAssigned).ToList();
             // Fewer positional values than free parameters is allowed; parseValues later fails on
             // any non-optional one left unassigned.
-            if (argVals2.Count > argInfos2.Count) {
+            if (positionalValues.Count > unassignedArgInfos.Count) {
                 throw new Exception(string.Format(LanguageHelper.Select("Параметров больше чем нужно.", "Parameters more then need")));
             }
-            for (var i = 0; i < argVals2.Count; i++) {
-                argInfos2[i].PreparseValue = argVals2[i].Value;
-                argInfos2[i].isAssigned = true;
+            for (var i = 0; i < positionalValues.Count; i++) {
+                unassignedArgInfos[i].PreparseValue = positionalValues[i].Value;
+                unassignedArgInfos[i].isAssigned = true;
             }
         }
         /// <summary>

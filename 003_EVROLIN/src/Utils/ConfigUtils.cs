@@ -41,9 +41,9 @@ namespace EVROLIN.Utils
         public static string FindLocation(string fileName, string searchPath = null)
         {
             var currentDir = new DirectoryInfo(searchPath ?? SLPath);
-            var path0 = Path.Combine(currentDir.FullName, fileName);
-            if (File.Exists(path0)) {
-                return path0;
+            var localPath = Path.Combine(currentDir.FullName, fileName);
+            if (File.Exists(localPath)) {
+                return localPath;
             }
             var paths = new List<string>{""};
             var siteName = HostingEnvironment.SiteName;
@@ -53,17 +53,17 @@ namespace EVROLIN.Utils
                 // one, e.g. site "Main" with app "/crm" gives "webs\Main_crm\".
                 paths.Insert(0, "webs\\" + siteName + appPath + "\\");
             }
-            var configDirs0 = new List<DirectoryInfo>();
+            var configDirs = new List<DirectoryInfo>();
             for (var di = currentDir; di != null; di = di.Parent) {
-                var di1 = di.GetDirectories(".a2config").FirstOrDefault();
-                if (di1 != null) {
-                    configDirs0.Add(di1);
+                var configDir = di.GetDirectories(".a2config").FirstOrDefault();
+                if (configDir != null) {
+                    configDirs.Add(configDir);
                 }
             }
 
             // Prefix order outranks directory order: any site-specific match beats a shared file
             // closer to the start.
-            return paths.Select(prefix => configDirs0.Select(di => Path.Combine(di.FullName, prefix, fileName)).FirstOrDefault(File.Exists)).FirstOrDefault(path => path != null);
+            return paths.Select(prefix => configDirs.Select(di => Path.Combine(di.FullName, prefix, fileName)).FirstOrDefault(File.Exists)).FirstOrDefault(path => path != null);
         }
 	}
 }

@@ -45,11 +45,11 @@ namespace EVROLIN.App.Tasks
                 // drain the shared list.
                 if (workers.Count < maxDegreeOfParallelism)
                 {
-                    var thread = new LimitedConcurrencyThreadWorker(this);
-                    workers.Add(thread);
+                    var worker = new LimitedConcurrencyThreadWorker(this);
+                    workers.Add(worker);
                     // The task argument only starts the worker; the task itself is picked up from
                     // the pending list.
-                    thread.Run(task);
+                    worker.Run(task);
                 }
             }
 

@@ -29,13 +29,13 @@ namespace EVROLIN.App.Unity
                 var hierarhyLifetimeManager = context.Policies.Get<ILifetimePolicy>(context.BuildKey) as HierarhyRootControllerLifetimeManager;
                 if (hierarhyLifetimeManager != null)
                 {
-                    var rootItemsPolicy1 = context.Policies.Get<RootControllerItemsPolicy>(new NamedTypeBuildKey<RootControllerItemsPolicy>());
+                    var rootItemsPolicy = context.Policies.Get<RootControllerItemsPolicy>(new NamedTypeBuildKey<RootControllerItemsPolicy>());
                     // A manager bound to another root's dictionary is rebound, so the instance is
                     // not reused across roots.
-                    if (rootItemsPolicy1 != null && hierarhyLifetimeManager.RootControllerItems != rootItemsPolicy1)
+                    if (rootItemsPolicy != null && hierarhyLifetimeManager.RootControllerItems != rootItemsPolicy)
                     {
                         //Переопределить глубоко вложенный контроллер (при условии повторной регистрации)
-                        context.Policies.Set<ILifetimePolicy>(new HierarhyRootControllerLifetimeManager(context.BuildKey, rootItemsPolicy1), context.BuildKey);
+                        context.Policies.Set<ILifetimePolicy>(new HierarhyRootControllerLifetimeManager(context.BuildKey, rootItemsPolicy), context.BuildKey);
                     }
                 }
             }

@@ -40,7 +40,7 @@ namespace EVROLIN.App.Utils.DateTimeUtils
 
             // Missing dates become DateTime.MinValue only so the non-nullable routine can run. The
             // period case then clamps them through ToSqlDateTime.
-            var c = new DatesContainer
+            var datesContainer = new DatesContainer
             {
                 PeriodType = reportDates.PeriodType,
                 StartDate = reportDates.StartDate.GetValueOrDefault(),
@@ -50,9 +50,9 @@ namespace EVROLIN.App.Utils.DateTimeUtils
                 SlidingCountEnd = reportDates.SlidingCountEnd,
                 SlidingPeriodEnd = reportDates.SlidingPeriodEnd
             };
-            c.SetDatesByPeriod();
-            reportDates.StartDate = reportDates.StartDate == null && c.StartDate == DateTime.MinValue ? null : (DateTime?)c.StartDate;
-            reportDates.EndDate = reportDates.EndDate == null && c.EndDate == DateTime.MinValue ? null : (DateTime?)c.EndDate;
+            datesContainer.SetDatesByPeriod();
+            reportDates.StartDate = reportDates.StartDate == null && datesContainer.StartDate == DateTime.MinValue ? null : (DateTime?)datesContainer.StartDate;
+            reportDates.EndDate = reportDates.EndDate == null && datesContainer.EndDate == DateTime.MinValue ? null : (DateTime?)datesContainer.EndDate;
         }
 
         /// <summary>
