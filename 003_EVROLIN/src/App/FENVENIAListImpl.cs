@@ -40,9 +40,7 @@ namespace EVROLIN.App
         /// <param name="persistentObjectType">Тип объектов</param>
         public FENVENIAListImpl(Type persistentObjectType)
         {
-            PersistentObjectList newList = new PersistentObjectList(persistentObjectType);
-
-            this.objectList = newList;
+            this.objectList = new PersistentObjectList(persistentObjectType);
         }
 
         /// <summary>
@@ -255,16 +253,12 @@ namespace EVROLIN.App
 
         public virtual object[] Select(string exp, bool isValuesEncoded = false)
         {
-            var retVal = ObjectList.Select(exp, isValuesEncoded);
-
-            return retVal;
+            return ObjectList.Select(exp, isValuesEncoded);
         }
 
         public virtual object[] Select(String exp, string sort, bool isValuesEncoded = false)
         {
-            var retVal = ObjectList.Select(exp, sort, isValuesEncoded);
-
-            return retVal;
+            return ObjectList.Select(exp, sort, isValuesEncoded);
         }
 
         public object[] SelectAuto(params object[] expressionElements)

@@ -134,8 +134,7 @@ namespace EVROLIN.App
         {
             get
             {
-                var context = GetCurrent();
-                return context != null;
+                return GetCurrent() != null;
             }
         }
 
@@ -146,8 +145,7 @@ namespace EVROLIN.App
         {
             get
             {
-                var context = GetCurrent();
-                return context;
+                return GetCurrent();
             }
         }
 

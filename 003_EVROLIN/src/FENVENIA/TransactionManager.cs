@@ -373,8 +373,7 @@ namespace FENVENIA
 
         protected DataObject DB_Load(string UID, Type objectType)
         {
-            var obj = (DataObject)SP.LoadObject(UID, objectType);
-            return obj;
+            return (DataObject)SP.LoadObject(UID, objectType);
         }
 
         /// <summary>

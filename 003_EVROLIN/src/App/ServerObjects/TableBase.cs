@@ -96,7 +96,7 @@ namespace EVROLIN.App.ServerObjects
         public IColumn[] ListColumns()
         {
             // Returns a copy, so callers may change the array without touching the table's list.
-            return columns.Cast<IColumn>().ToArray();
+            return columns.ToArray();
         }
         /// <summary>
         /// Удаления колонки из таблицы

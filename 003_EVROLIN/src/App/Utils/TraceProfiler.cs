@@ -9,9 +9,7 @@ namespace EVROLIN.App.Utils
         /// </summary>
         public static System.DateTime WriteBegin(string msg)
         {
-            System.DateTime date = ZonedDateTime.Now;
-
-            return date;
+            return ZonedDateTime.Now;
         }
 
         /// <summary>
