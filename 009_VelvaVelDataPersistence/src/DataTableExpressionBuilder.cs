@@ -182,7 +182,7 @@ namespace VelvaVel.Data.Persistence
             // Expression.Lambda infers the delegate type from the body. This cast only succeeds
             // when the body is bool, which is true for comparisons, AND, OR, NOT and "is null". A
             // bare arithmetic or column expression gives an object body and the cast throws.
-            return (Expression<Func<IDataRow, bool>>)(object)lambdaBody;
+            return (Expression<Func<IDataRow, bool>>)lambdaBody;
         }
 
         public IEnumerable<IDataRow> OrderBy(string sortExpression, IEnumerable<IDataRow> dataRows)
@@ -655,7 +655,6 @@ namespace VelvaVel.Data.Persistence
                 // DBNull, otherwise a.
                 Expression p2 = parametersStack.Pop();
                 Expression p1 = parametersStack.Pop();
-                MethodInfo isNull = typeof(IDataRow).GetMethod("IsNull");
                 return Expression.Condition(Expression.Equal(p1, Expression.Constant(DBNull.Value)), Expression.Convert(p2, typeof(object)), Expression.Convert(p1, typeof(object)));
             }
 
@@ -736,8 +735,6 @@ namespace VelvaVel.Data.Persistence
             {
                 queue.Enqueue(operatorsStack.Pop());
             }
-
-            string sequencU = string.Join(" ", queue.Select(o => o.Value));
 
             return queue;
         }

@@ -477,7 +477,7 @@ namespace VelvaVel.Data.Persistence
 
             // The factory delegate avoids reflection. The id is set after the row is added, so the
             // object is cached under the given id and not under any id the constructor assigned.
-            PersistentObject rv = (PersistentObject)constructor(this, new DataItem(table.NewRow()));
+            PersistentObject rv = constructor(this, new DataItem(table.NewRow()));
 
             table.Rows.Add(rv.Data.DataRow);
             rv.Object_ID = id.ToString();
@@ -765,8 +765,7 @@ namespace VelvaVel.Data.Persistence
 
             // The versioned copy does not call SetRootList, so it is its own root and is not
             // schema-equal to this list.
-            var rv = new PersistentObjectList((IDataTable)versionedDataTable.CreateVersion(), objectsType);
-            return rv;
+            return new PersistentObjectList(versionedDataTable.CreateVersion(), objectsType);
         }
 
         /// <summary>

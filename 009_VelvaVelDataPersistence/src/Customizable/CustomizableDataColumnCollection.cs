@@ -26,7 +26,7 @@ namespace VelvaVel.Data.Persistence.Customizable
 
         public CustomizableDataColumnCollection(IEnumerable<CustomizableDataColumn> originalDataColumns, short keyColumnIndex)
         {
-            columns = originalDataColumns.Select(column => (CustomizableDataColumn)column.Copy()).ToList();
+            columns = originalDataColumns.Select(column => column.Copy()).ToList();
             // Names must be unique here, or ToDictionary throws.
             namedColumns = columns.ToDictionary(column => column.ColumnName, column => column);
             KeyColumnIndex = keyColumnIndex;

@@ -137,7 +137,6 @@ namespace VelvaVel.Data.Persistence.SQLServer
 
         private void buildQuery(IQuery query, StringBuilder str)
         {
-            string mainTable = query.ObjectMappings[query.ObjectMappings.Length - 1].TableName;
             str.Append("SELECT ");
             foreach (string column in ColumnNames)
             {
@@ -153,8 +152,7 @@ namespace VelvaVel.Data.Persistence.SQLServer
         private string fromTable(IQuery query)
         {
             string mainTable = query.ObjectMappings[query.ObjectMappings.Length - 1].TableName;
-            string TableExp2 = mainTable + " AS " + query.TableAlias + mainTable;
-            return TableExp2;
+            return mainTable + " AS " + query.TableAlias + mainTable;
         }
 
         private void buildJoins(IQuery query, StringBuilder str)

@@ -69,7 +69,7 @@ namespace VelvaVel.Data.Persistence.SQLServer {
 				get {
 					// Join queries share the root query's alias list, so aliases stay unique
 					// across the whole statement; the parent must be a Query.
-					return ((IQuery)ParentQuery as Query).AllTableAlias;
+					return (ParentQuery as Query).AllTableAlias;
 				}
 			}
 

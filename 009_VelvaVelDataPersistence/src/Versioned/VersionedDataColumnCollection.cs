@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -14,13 +13,13 @@ namespace VelvaVel.Data.Persistence.Versioned
         short oldColumnsIndex = 0;
         public VersionedDataColumnCollection(Persistence.Customizable.CustomizableDataTable snapshot)
             : base(
-                ((IEnumerable)snapshot.Columns).Cast<Customizable.CustomizableDataColumn>(),
+                snapshot.Columns.Cast<Customizable.CustomizableDataColumn>(),
                 snapshot.CustomizableColumns.KeyColumnIndex)
         {
             this.snapshot = snapshot;
             // The count of snapshot columns at creation time; numbering of new columns starts from
             // this value.
-            oldColumnsIndex = (short)((IEnumerable<IDataColumn>)snapshot.Columns).Count();
+            oldColumnsIndex = (short)snapshot.Columns.Count();
             lastColumnIndex = oldColumnsIndex;
         }
 
