@@ -214,7 +214,7 @@ namespace VelvaVel.Data.Persistence
             // Every table carries a Guid "UID" column, which getID, FindByKey and copyData rely
             // on, and a cache timestamp column. Both come before the mapped fields.
             dataTable.Columns.Add("UID", typeof(Guid));
-            dataTable.Columns.Add("_CacheTimestamp", typeof(DateTime));
+            dataTable.Columns.Add(PersistentObjectFields.CacheTimestamp, typeof(DateTime));
             foreach (ObjectMapping objectMapping in ObjectMappings.Mappings)
             {
                 foreach (FieldMapping fieldMapping in objectMapping.FieldsMapping)
@@ -527,18 +527,18 @@ namespace VelvaVel.Data.Persistence
         private IDataRow copyData(PersistentObject persistentObject)
         {
             IDataRow row = this.table.NewRow();
-            IDataRow copRow = persistentObject.Data.DataRow;
+            IDataRow sourceRow = persistentObject.Data.DataRow;
 
             if (this.SchemaEquals(persistentObject.List))
             {
-                row.ItemArray = copRow.ItemArray;
+                row.ItemArray = sourceRow.ItemArray;
                 this.table.Rows.Add(row);
                 return row;
             }
             else
             {
                 Type tType = persistentObject.GetType();
-                IDataTable toTable;
+                IDataTable sourceTable;
 
                 //попытка сделать возможность вставлять объект в список, совместимый с типом объекта, хотя и не один тип. По факту из-за базового типа типы списков могут быть разными.
                 if (!tType.FullName.Equals(this.objectsType.FullName))
@@ -547,7 +547,7 @@ namespace VelvaVel.Data.Persistence
                     {
                         if (!this.supportedTypes.Contains(tType))
                         {
-                            foreach (IDataColumn column in copRow.Table.Columns)
+                            foreach (IDataColumn column in sourceRow.Table.Columns)
                             {
                                 if (this.table.Columns.Contains(column.ColumnName))
                                 {
@@ -573,15 +573,15 @@ namespace VelvaVel.Data.Persistence
 
                 // A row without a UID could not be found or cached later, so it is refused before
                 // anything is added.
-                if (copRow.IsNull( "UID" ) ) throw new ArgumentException( "Invalid persistentObject" );
-                toTable = copRow.Table;
+                if (sourceRow.IsNull( "UID" ) ) throw new ArgumentException( "Invalid persistentObject" );
+                sourceTable = sourceRow.Table;
 
                 //копируем все колонки объекта, на основании списка
                 foreach (IDataColumn column in this.table.Columns)
                 {
-                    if (toTable.Columns.Contains(column.ColumnName))
+                    if (sourceTable.Columns.Contains(column.ColumnName))
                     {
-                        row[column.ColumnName] = copRow[column.ColumnName];
+                        row[column.ColumnName] = sourceRow[column.ColumnName];
                     }
                     else
                     {

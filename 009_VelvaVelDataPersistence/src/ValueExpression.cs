@@ -24,11 +24,11 @@ namespace VelvaVel.Data.Persistence
 
             // A fresh GUID with its dashes removed gives a unique parameter name per call, so one
             // query can hold many values without collisions; FieldName plays no part in the name.
-            var fieldName = "EX" + Guid.NewGuid().ToString().Replace("-", "");
+            var parameterName = "EX" + Guid.NewGuid().ToString().Replace("-", "");
             // Add throws if the key already exists; the GUID name keeps that from happening within
             // one dictionary.
-            queryParams.Add(fieldName, Value);
-            return "@" + fieldName;
+            queryParams.Add(parameterName, Value);
+            return "@" + parameterName;
         }
     }
 }

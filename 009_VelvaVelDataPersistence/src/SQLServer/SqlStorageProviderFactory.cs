@@ -200,7 +200,7 @@ namespace VelvaVel.Data.Persistence.SQLServer
 
             // The cache-timestamp column is added before filling, so the loaded rows carry it
             // alongside the selected columns.
-            table.Columns.Add("_CacheTimestamp", typeof(DateTime));
+            table.Columns.Add(PersistentObjectFields.CacheTimestamp, typeof(DateTime));
             // Rows are keyed by the UID column that the query builder aliases on the root table.
             loader.Fill(table, "UID", false);
             PersistentObjectList coll = new PersistentObjectList(table, objectType);
@@ -228,7 +228,7 @@ namespace VelvaVel.Data.Persistence.SQLServer
 
                 SqlDataLoader loader = new SqlDataLoader(command);
                 IDataTable table = new VelvaVel.Data.Persistence.Versioned.SnapshotDataTable();
-                table.Columns.Add("_CacheTimestamp", typeof(DateTime));
+                table.Columns.Add(PersistentObjectFields.CacheTimestamp, typeof(DateTime));
                 loader.Fill(table, "UID", query.Distinct);
                 return new PersistentObjectList(table, query.ObjectType);
             }
