@@ -165,11 +165,8 @@ namespace VelvaVel.Data.Persistence
                             }
                         }
 
-                        // compare returns true when the values differ, and only then is the row
-                        // written.
-                        bool comp = compare(curVal, newValue);
-                        
-                        if (comp)
+                        // The row is written only when the values differ.
+                        if (ValuesDiffer(curVal, newValue))
                         {
                             if(originals==null) originals = new Dictionary<string, object>();
                             // Only the first original is kept, so later writes never overwrite the
@@ -205,7 +202,7 @@ namespace VelvaVel.Data.Persistence
         /// <summary>
         /// Returns true when the values differ; two nulls count as equal.
         /// </summary>
-        internal bool compare(object originalVal, object curentVal)
+        internal bool ValuesDiffer(object originalVal, object curentVal)
         {
             if (originalVal == null && curentVal == null) return false;
             if (originalVal != null && curentVal != null) return !originalVal.Equals(curentVal);
