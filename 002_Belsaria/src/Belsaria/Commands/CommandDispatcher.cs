@@ -61,13 +61,13 @@ namespace Belsaria.Commands
         /// A compiled expression avoids reflection Invoke on every dispatch; the handler instance
         /// is captured as a constant.
         /// </summary>
-        private Func<ICommand, CommandResultData> CreateAction(Type handlerType, Type supportedCommandType, ICommandHandler eventHandler)
+        private Func<ICommand, CommandResultData> CreateAction(Type handlerType, Type supportedCommandType, ICommandHandler commandHandler)
         {
             var command = Expression.Parameter(typeof(ICommand), "command");
             return Expression.Lambda<Func<ICommand, CommandResultData>>(
                 Expression.Call(
                     Expression.TypeAs(
-                        Expression.Constant(eventHandler),
+                        Expression.Constant(commandHandler),
                         handlerType
                         ),
                         handlerType.GetMethod("Handle"),

@@ -70,9 +70,9 @@ namespace Belsaria.Configuration
             DbCubesInitialCatalog = dbCubesInitialCatalog;
         }
         /// <summary>
-        /// commandTimeout is in seconds; 4000 matches DbFactory.CommandTimeout.
+        /// commandTimeout is in seconds.
         /// </summary>
-        public static void UseDbProvider(this DbContextOptionsBuilder optionsBuilder, string connectionString = null, int commandTimeout = 4000)
+        public static void UseDbProvider(this DbContextOptionsBuilder optionsBuilder, string connectionString = null, int commandTimeout = DbFactory.CommandTimeout)
         {
             // An explicit connection string wins, but the provider is always taken from
             // DbProviderName.

@@ -42,25 +42,23 @@ namespace Belsaria.Configuration
         /// </summary>
         public static string GetProviderName(this DbConnectionName connectionName)
         {
-            var providerName = connectionName switch
+            return connectionName switch
             {
                 DbConnectionName.BusDb => DbConfiguration.DbBusProviderName,
                 DbConnectionName.DbCubes => DbConfiguration.DbCubesProviderName,
                 DbConnectionName.Db => DbConfiguration.DbProviderName,
                 _ => throw new ArgumentException($"{nameof(DbConnectionName)}.{connectionName} не поддерживаеться")
             };
-            return providerName;
         }
         private static string GetConnectionString(DbConnectionName connectionName)
         {
-            var providerName = connectionName switch
+            return connectionName switch
             {
                 DbConnectionName.BusDb => DbConfiguration.DbBusConnectionString,
                 DbConnectionName.DbCubes => DbConfiguration.DbCubesConnectionString,
                 DbConnectionName.Db => DbConfiguration.DbConnectionString,
                 _ => throw new ArgumentException($"{nameof(DbConnectionName)}.{connectionName} не поддерживаеться")
             };
-            return providerName;
         }
         private static DbProviderFactory GetProviderFactory(DbConnectionName connectionName)
         {

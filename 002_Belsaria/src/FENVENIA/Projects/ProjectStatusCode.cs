@@ -40,6 +40,6 @@ namespace FENVENIA.Projects
         /// <summary>
         /// Default equals Proposed (1); the enum has no Default member.
         /// </summary>
-        public const int Default = 1;
+        public const int Default = Proposed;
     }
 }

@@ -72,14 +72,14 @@ namespace Belsaria.Infrastructure.MigrationDataImport
                 var copyFromCommand = GetCopyFromCommand(schemaName, tableName, insertColumns);
                 using (var writer = ((NpgsqlConnection)targetConnection).BeginBinaryImport(copyFromCommand))
                 {
-                    foreach (var rowversion in values)
+                    foreach (var row in values)
                     {
 
                         writer.StartRow();
 
                         for (int i = 0; i < insertColumns.Length; i++)
                         {
-                            var columnValue = rowversion[i];
+                            var columnValue = row[i];
                             if (columnValue == null)
                             {
                                 writer.WriteNull();

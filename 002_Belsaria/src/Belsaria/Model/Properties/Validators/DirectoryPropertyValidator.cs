@@ -17,16 +17,16 @@ namespace Belsaria.Model.Properties.Validators
         {
             var result = new List<IValidationError>();
 
-            var isListOfIds = propertyValue is Guid;
+            var hasValue = propertyValue is Guid;
             var guids = propertyValue as IEnumerable<Guid>;
             if (guids != null)
             {
                 // An empty list counts the same as a null value, so a required field with zero
                 // picked ids is reported as unset.
-                isListOfIds = guids.Count() > 0;
+                hasValue = guids.Count() > 0;
             }
 
-            if (settings.IsRequired && (propertyValue == null || !isListOfIds))
+            if (settings.IsRequired && (propertyValue == null || !hasValue))
             {
                 result.Add(new ValidationError(string.Format(Resources.SL_Errors.NeedSetFieldNameValue, settings.Name)));
             }
