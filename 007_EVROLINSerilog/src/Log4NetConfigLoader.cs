@@ -55,21 +55,21 @@ namespace EVROLIN.Serilog
 			}
 			if (filePath != null)
 			{
-				var parsedFilePath = Path.GetFileName(filePath);
+				var logFileName = Path.GetFileName(filePath);
 
 				var directory = Path.GetDirectoryName(filePath);
 
 				// A name containing "%" is kept whole; otherwise only its folder is used with the
 				// default file name.
-				var isTemplatedPath = (parsedFilePath.IndexOf("%") != -1);
+				var isTemplatedPath = (logFileName.IndexOf("%") != -1);
 				if (isTemplatedPath)
 				{
 					PathToLog = filePath;
 				}
 				else
 				{
-					parsedFilePath = Path.GetFileName(PathToLog);
-					PathToLog = Path.Combine(directory, parsedFilePath);
+					logFileName = Path.GetFileName(PathToLog);
+					PathToLog = Path.Combine(directory, logFileName);
 				}
 
 				// The error log always moves to the same folder as the main log.

@@ -51,9 +51,7 @@ namespace EVROLIN.Serilog
 		/// </summary>
 		public static ILogger GetLogger(IUnityContainer unityContainer = null, LoggerConfiguration preConfiguration = null)
 		{
-			var loggerFactory = new SerilogLoggerFactory(unityContainer, preConfiguration);
-			var logger = loggerFactory.CreateLoggerInstance();
-			return logger;
+			return new SerilogLoggerFactory(unityContainer, preConfiguration).CreateLoggerInstance();
 		}
 
 		/// <summary>
@@ -157,7 +155,7 @@ namespace EVROLIN.Serilog
 					formatter: new CompactJsonFormatter(),
 					path: pathToErorLog,
 					restrictedToMinimumLevel: LogEventLevel.Error,
-					fileSizeLimitBytes: 50 * 1048576,
+					fileSizeLimitBytes: defaultFileSizeLimitMegaBytes * 1048576,
 					shared: true,
 					rollingInterval: RollingInterval.Day, rollOnFileSizeLimit: true, retainedFileCountLimit: defaultRetainedFileCountLimit));
 		}

@@ -15,9 +15,9 @@ namespace EVROLIN.Serilog.Enrichers
 			{
 				try
 				{
-					string fullRelativeUrl = HttpContext.Current.Request.Url.ToString();
+					string requestUrl = HttpContext.Current.Request.Url.ToString();
 
-					logEvent.AddPropertyIfAbsent(propertyFactory.CreateProperty("RequestUrl", fullRelativeUrl));
+					logEvent.AddPropertyIfAbsent(propertyFactory.CreateProperty("RequestUrl", requestUrl));
 
 				}
 				catch (HttpException) { }
