@@ -89,8 +89,7 @@ namespace EVROLIN.App.Utils.DateTimeUtils
         {
             var q = date.GetQuarter();
             // Quarter 3 maps to month (3-1)*3+1 = 7.
-            var nd = new DateTime(date.Year, (q - 1) * 3 + 1, 1);
-            return nd;
+            return new DateTime(date.Year, (q - 1) * 3 + 1, 1);
         }
 
         /// <summary> Конец текущего квартала, т.е. последний день последнего месяца в полночь </summary>
@@ -284,8 +283,7 @@ namespace EVROLIN.App.Utils.DateTimeUtils
 		{
 			var dayOfWeek = (int)dateTime.DayOfWeek; //воскресенье == 0, понедельник == 1 и т.д.
 			// Sunday 0 becomes 7 and Monday 1 stays 1.
-			var generatedDayOfWeek = (dayOfWeek + 6) % 7 + 1; //приводим к понедельник == 1 и т.d.
-			return generatedDayOfWeek;
+			return (dayOfWeek + 6) % 7 + 1; //приводим к понедельник == 1 и т.d.
 		}
 
 		//---------
@@ -406,8 +404,7 @@ namespace EVROLIN.App.Utils.DateTimeUtils
 		{
 			// An end date shifted to the next day, used as an exclusive bound: 2024-03-31 gives
 			// 2024-04-01.
-			var newEndDate = endDate.AddDays(1);
-			return newEndDate;
+			return endDate.AddDays(1);
 		}
 	}
 }
