@@ -59,7 +59,7 @@ namespace EVROLIN.Utils
         {
             // Compares text only with the lowercase hyphenated empty GUID. Other spellings, e.g.
             // with braces, are returned unchanged.
-            return string.IsNullOrWhiteSpace(value) || value == GuidUtils.EmptyGuidString ? NullLogString : value.ToString();
+            return string.IsNullOrWhiteSpace(value) || value == GuidUtils.EmptyGuidString ? NullLogString : value;
         }
 
         public static string GuidListToString(this IEnumerable<Guid> list)

@@ -9,9 +9,9 @@ namespace EVROLIN.Utils
         {
             // The name must be the full manifest resource name. An unknown name gives a null
             // stream, and StreamReader throws on it.
-            using (var stream = new StreamReader(assembly.GetManifestResourceStream(resourceName)))
+            using (var reader = new StreamReader(assembly.GetManifestResourceStream(resourceName)))
             {
-                return stream.ReadToEnd();
+                return reader.ReadToEnd();
             }
         }
     }
