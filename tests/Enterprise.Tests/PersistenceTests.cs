@@ -124,7 +124,7 @@ namespace Enterprise.Tests
                 + "AND (Payments1_Payments. [deleted] <> 1 OR Payments1_Payments. [deleted] IS NULL ) "
                 + "ORDER BY Invoices1_Documents.num DESC , Customers1_Customers.name ", softDeleted);
             Assert.Contains("LEFT OUTER JOIN Payments AS Payments2_Payments ON Invoices1_Documents.ID = Payments2_Payments.invoice_uid "
-                + "AND (Payments2_Payments. [deleted] <> 1 OR Payments2_Payments. [deleted] IS NULL) WHERE", softDeleted);
+                + "AND (Payments2_Payments. [deleted] <> 1 OR Payments2_Payments. [deleted] IS NULL ) WHERE", softDeleted);
 
             parameters = new Dictionary<string, string>();
             var id = Guid.NewGuid().ToString();

@@ -182,21 +182,11 @@ namespace VelvaVel.Data.Persistence.SQLServer
                         joinStatement.Append(pk);
 
                         // A left-joined row marked deleted is left out in the ON clause, so only
-                        // the joined side is hidden and the parent row is kept. The deleted flag
-                        // lives in the first table, so this applies when the join is on that table.
-                        if (leftJoin && PersistenceConfig.Current.SoftDelete && tableName == query.ObjectMappings[0].TableName)
+                        // the joined side is hidden and the parent row is kept.
+                        if (PersistenceConfig.Current.SoftDelete && FiltersDeletedInJoin(query))
                         {
-                            joinStatement.Append(" AND (");
-                            joinStatement.Append(jq1.TableAlias);
-                            joinStatement.Append(tableName);
-                            joinStatement.Append(".");
-                            joinStatement.Append(DELETED);
-                            joinStatement.Append(" <> 1 OR ");
-                            joinStatement.Append(jq1.TableAlias);
-                            joinStatement.Append(tableName);
-                            joinStatement.Append(".");
-                            joinStatement.Append(DELETED);
-                            joinStatement.Append(" IS NULL)");
+                            joinStatement.Append(" AND ");
+                            AppendNotDeleted(joinStatement, jq1.TableAlias + tableName);
                         }
 
                         joinedTables.Add(tableName);
@@ -495,27 +485,14 @@ namespace VelvaVel.Data.Persistence.SQLServer
             if (query is CTE.CTEQuery)
                 return;
 
-            var leftJoin = query as ILeftJoinQuery;
-            if (leftJoin == null || dataMapping.GetTableForField(leftJoin.ObjectClass, leftJoin.FKey) != query.ObjectMappings[0].TableName)
+            if (!FiltersDeletedInJoin(query))
             {
                 if (addAnd)
                 {
                     whereStatement.Append(" AND ");
                 }
 
-                whereStatement.Append(" (");
-                whereStatement.Append(query.TableAlias);
-                whereStatement.Append(query.ObjectMappings[0].TableName);
-                whereStatement.Append(".");
-                whereStatement.Append(DELETED);
-                whereStatement.Append(" <> 1 ");
-                whereStatement.Append(" OR ");
-                whereStatement.Append(query.TableAlias);
-                whereStatement.Append(query.ObjectMappings[0].TableName);
-                whereStatement.Append(".");
-                whereStatement.Append(DELETED);
-                whereStatement.Append(" IS NULL ");
-                whereStatement.Append(") ");
+                AppendNotDeleted(whereStatement, query.TableAlias + query.ObjectMappings[0].TableName);
             }
             if (!(query is IJoinQuery))
             {
@@ -532,6 +509,34 @@ namespace VelvaVel.Data.Persistence.SQLServer
             {
                 AddDeletedFilter(iq, true);
             }
+        }
+
+        /// <summary>
+        /// The deleted flag lives in a class's first table, so a left join on that table filters
+        /// deleted rows in its ON clause; every other query filters them in WHERE.
+        /// </summary>
+        private bool FiltersDeletedInJoin(IQuery query)
+        {
+            return query is ILeftJoinQuery leftJoin && dataMapping.GetTableForField(leftJoin.ObjectClass, leftJoin.FKey) == query.ObjectMappings[0].TableName;
+        }
+
+        /// <summary>
+        /// Appends the condition that keeps rows of the aliased table whose deleted flag is not 1
+        /// or is NULL.
+        /// </summary>
+        private static void AppendNotDeleted(StringBuilder sql, string aliasedTable)
+        {
+            sql.Append(" (");
+            sql.Append(aliasedTable);
+            sql.Append(".");
+            sql.Append(DELETED);
+            sql.Append(" <> 1 ");
+            sql.Append(" OR ");
+            sql.Append(aliasedTable);
+            sql.Append(".");
+            sql.Append(DELETED);
+            sql.Append(" IS NULL ");
+            sql.Append(") ");
         }
     }
 
