@@ -387,9 +387,11 @@ namespace Enterprise.Tests
                 ServiceContext context = null;
                 TransactionHostContext host = null;
                 var thread = 0;
+                var owned = new MemoryStream();
                 SoleThread.StartTaskAsync(_ =>
                 {
                     context = ServiceContext.Current;
+                    context.Unity.RegisterInstance(owned);
                     host = TransactionHostContext.Current;
                     thread = Thread.CurrentThread.ManagedThreadId;
                 }, null, principal).Wait();
@@ -397,6 +399,7 @@ namespace Enterprise.Tests
                 Assert.Same(unity.Resolve<IUnityContainer>("SoleThread"), context.Unity.Parent);
                 Assert.Same(principal, host.Principal);
                 Assert.Null(TransactionHostContext.Current);
+                Assert.False(owned.CanRead);
 
                 var failing = SoleThread.Create(_ => throw new InvalidOperationException("failed"));
                 failing.Start();

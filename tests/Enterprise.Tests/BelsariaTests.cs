@@ -86,6 +86,7 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "Максимальная длина текста: 4" }, Errors(PropertyType.String, "a b c", max: 4));
             Assert.Equal(new[] { "Некорректный адрес электронной почты" }, Errors(PropertyType.String, "mail", format: PropertyFormat.Email));
             Assert.Empty(Errors(PropertyType.String, "Write to a.b@mail.example", format: PropertyFormat.Email));
+            Assert.Empty(Errors(PropertyType.String, "", format: PropertyFormat.Email));
             Assert.Equal(new[] { required }, Errors(PropertyType.String, null, true, max: 10));
             Assert.Empty(Errors(PropertyType.String, null, max: 10));
 

@@ -220,6 +220,7 @@ namespace Enterprise.Tests
             Assert.Equal("Bolt", table.FindByKey(Id(1).ToString())["Name"]);
             copy.Columns.Add("Weight", typeof(double));
             copy.FindByKey(Id(2).ToString())["Weight"] = 2.5;
+            Assert.True(copy.FindByKey(Id(1).ToString()).IsNull("Weight"));
             Assert.Equal("Screw,Nut,Gear", Names(copy.Rows));
             Assert.Equal(Id(2), copy.FindByKey(Id(2).ToString())["UID"]);
 
@@ -267,6 +268,7 @@ namespace Enterprise.Tests
             // A column new in another version is empty there, whatever the snapshot gained since.
             other.GetTable().Columns.Add("Color", typeof(string));
             Assert.Null(other[a.Object_ID].GetSubField("Color"));
+            Assert.True(other[a.Object_ID].IsNull("Color"));
 
             // A version of a version commits its own new column too.
             var next = version.CreateVersion();

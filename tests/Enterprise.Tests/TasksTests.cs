@@ -32,6 +32,28 @@ namespace Enterprise.Tests
         public void Merge(Task task) => Merged.Add(task);
     }
 
+    /// <summary>A keyed task that can be cancelled, and that calls back the first time its key is read.</summary>
+    public class WatchedKeyedTask : Task, IKeyedTask
+    {
+        readonly string key;
+        Action onKeyRead;
+
+        public WatchedKeyedTask(string key, CancellationToken cancellationToken, Action onKeyRead = null) : base(() => { }, cancellationToken)
+        {
+            this.key = key;
+            this.onKeyRead = onKeyRead;
+        }
+
+        public string Key
+        {
+            get
+            {
+                Interlocked.Exchange(ref onKeyRead, null)?.Invoke();
+                return key;
+            }
+        }
+    }
+
     /// <summary>
     /// 003's task schedulers, their factory methods, the task runner and the periodic worker, in a
     /// ServiceContext over the bootstrapper's containers as the web application runs them.
@@ -116,6 +138,21 @@ namespace Enterprise.Tests
             Assert.Equal(new[] { "pending", "waiting" }, ran.OrderBy(name => name));
             Assert.Same(merged, pending.Merged.Single());
             Assert.Equal(TaskStatus.WaitingToRun, dropped.Status);
+
+            // A pending task is cancelled while another task is being queued.
+            var release = new ManualResetEventSlim();
+            new KeyedTask("c", release.Wait).Start(scheduler);
+            var cancellation = new CancellationTokenSource();
+            var cancelled = new WatchedKeyedTask("c", cancellation.Token);
+            cancelled.Start(scheduler);
+            var cancelling = new Thread(cancellation.Cancel);
+            var queued = new WatchedKeyedTask("d", CancellationToken.None, () => { cancelling.Start(); Thread.Sleep(300); });
+            var queueing = new Thread(() => queued.Start(scheduler));
+            queueing.Start();
+            Assert.True(queueing.Join(5000) && cancelling.Join(5000));
+            Assert.True(cancelled.IsCanceled);
+            release.Set();
+            Assert.True(SpinWait.SpinUntil(() => queued.IsCompleted, 5000));
         }
 
         [Fact]

@@ -148,6 +148,15 @@ namespace Enterprise.Tests
             Assert.Equal(2, counted);
             Assert.Null(TransactionContext.RootTransactionManager);
 
+            var retried = unity.Resolve<OrdersManager>();
+            retried.Open();
+            retried.BeginTransaction();
+            retried.ContinueAfterTransaction(state => counted = 0);
+            retried.Transaction.Rollback();
+            retried.BeginTransaction();
+            retried.commitAllChanges();
+            Assert.Equal(2, counted);
+
             var abandoned = unity.Resolve<OrdersManager>();
             abandoned.Open();
             abandoned.BeginTransaction();

@@ -181,6 +181,11 @@ namespace EVROLIN.App
                 if (rethrowInnerException)
                     throw;
             }
+            finally
+            {
+                // The child container made for this work is released with it.
+                soleThreadContext?.Unity.Dispose();
+            }
         }
 
         private static void Invoke(Action<object> action, object state, ServiceContext soleThreadContext, object principal, bool rethrowInnerException, Guid relatedActivityId)
@@ -209,6 +214,11 @@ namespace EVROLIN.App
                 }
                 if (rethrowInnerException)
                     throw;
+            }
+            finally
+            {
+                // The child container made for this work is released with it.
+                soleThreadContext?.Unity.Dispose();
             }
         }
 
@@ -243,6 +253,11 @@ namespace EVROLIN.App
                 // Failure without rethrow yields default(TResult).
                 return default(TResult);
 
+            }
+            finally
+            {
+                // The child container made for this work is released with it.
+                soleThreadContext?.Unity.Dispose();
             }
         }
 

@@ -107,11 +107,12 @@ namespace VelvaVel.Data.Persistence.Customizable
 
         public virtual bool IsNull(string fieldName)
         {
-            // With itemArray null every field counts as null.
+            // With itemArray null every field counts as null, as does a column added after the
+            // values were set.
             if (itemArray == null)
                 return true;
             var columnIndex = ((CustomizableDataColumn)dataTable.Columns[fieldName]).Index;
-            return itemArray[columnIndex] == null || itemArray[columnIndex] == DBNull.Value;
+            return columnIndex >= itemArray.Length || itemArray[columnIndex] == null || itemArray[columnIndex] == DBNull.Value;
         }
 
         public void RejectChanges()

@@ -110,7 +110,9 @@ namespace VelvaVel.Data.Persistence.Versioned
 
         public override bool IsNull(string fieldName)
         {
-            return IsChanged ? base.IsNull(fieldName) : snapshotDataRow.IsNull(fieldName);
+            // An unchanged row reads through the indexer, which gives DBNull for a column new in
+            // this version.
+            return IsChanged ? base.IsNull(fieldName) : this[fieldName] == DBNull.Value;
         }
 
         public override CustomizableDataRow Copy()

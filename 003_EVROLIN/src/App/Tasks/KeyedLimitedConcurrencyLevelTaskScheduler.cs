@@ -139,9 +139,10 @@ namespace EVROLIN.App.Tasks
                 {
                     pendingTasks.Remove(taskKey);
                 }
-
-                RemoveTaskFromPending(task);
             }
+
+            // Outside the key map's lock, as QueueTask takes the list first and then the key map.
+            RemoveTaskFromPending(task);
         }
 
         private void TryRemoveFromRunningTasks(Task task)

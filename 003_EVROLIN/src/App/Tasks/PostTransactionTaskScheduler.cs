@@ -7,8 +7,8 @@ using System.Threading.Tasks;
 namespace EVROLIN.App.Tasks
 {
     /// <summary>
-    /// Holds tasks until the root transaction commits, then runs them on the committing thread. If
-    /// there is no root transaction, tasks are neither queued nor run.
+    /// Holds tasks until the root transaction commits, then runs them on the committing thread. A
+    /// rollback drops them. If there is no root transaction, tasks are neither queued nor run.
     /// </summary>
     public class PostTransactionTaskScheduler : TaskScheduler
     {
@@ -47,6 +47,7 @@ namespace EVROLIN.App.Tasks
 
                             // Subscribes only once per transaction, on its first task.
                             rootTransactionManager.Transaction.OnCommitEnd += Transaction_OnCommitEnd;
+                            rootTransactionManager.Transaction.OnRollbackEnd += Transaction_OnRollbackEnd;
                         }
                         else
                         {
@@ -71,6 +72,7 @@ namespace EVROLIN.App.Tasks
                     // Unsubscribing and removing the entry first makes sure each task list runs
                     // only once.
                     transaction.OnCommitEnd -= Transaction_OnCommitEnd;
+                    transaction.OnRollbackEnd -= Transaction_OnRollbackEnd;
                     var transactionTasks = transactionsTasks[transaction];
                     transactionsTasks.Remove(transaction);
 
@@ -81,6 +83,17 @@ namespace EVROLIN.App.Tasks
                         this.TryExecuteTask(task);
                     }
                 }
+            }
+        }
+
+        private void Transaction_OnRollbackEnd(object sender, EventArgs e)
+        {
+            lock (transactionsTasks)
+            {
+                var transaction = (ITransaction)sender;
+                transaction.OnCommitEnd -= Transaction_OnCommitEnd;
+                transaction.OnRollbackEnd -= Transaction_OnRollbackEnd;
+                transactionsTasks.Remove(transaction);
             }
         }
 

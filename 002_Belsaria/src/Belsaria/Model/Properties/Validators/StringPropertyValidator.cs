@@ -44,10 +44,10 @@ namespace Belsaria.Model.Properties.Validators
                 result.Add(new ValidationError(string.Format(Resources.SL_Errors.MinLengthOfTextIs, settings.MinValue)));
             }
 
-            if (settings.Format == PropertyFormat.Email)
+            if (settings.Format == PropertyFormat.Email && value.Length > 0)
             {
-                // The pattern has no anchors, so a value that only contains an address somewhere
-                // inside it passes.
+                // An empty value is left to the required check. The pattern has no anchors, so a
+                // value that only contains an address somewhere inside it passes.
                 if (!emailRegex.Value.IsMatch(value))
                     result.Add(new ValidationError(Resources.SL_Errors.IncorrectValueOfEmail));
             }
